@@ -140,6 +140,81 @@ namespace FT6KGateCtrl.DevicePlugIn
                 cbNetworkInterface.Enabled = false;
         }
 
+        /// <summary>
+        /// Opening opens the network chosen in cbNetwork through the interface chosen in
+        /// cbNetworkInterface ("None" opens it without one), then its system, and fills the tree.
+        /// Closing closes both and empties the tree.
+        /// </summary>
+        private void UpdateNetwork(bool open)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+
+                if (open && m_network == null && cbNetwork.SelectedIndex >= 0)
+                {
+                    if (!m_server.RemoteFlag && cbNetworkInterface.SelectedIndex > 0)
+                        m_server.ActiveNetworkInterface = ((LcaNetworkInterfaces) m_server.NetworkInterfaces)[cbNetworkInterface.SelectedIndex];
+                    else
+                        m_server.ActiveNetworkInterface = null;
+
+                    // The combo lists the networks in collection order, which is 1-based.
+                    m_network = (LcaNetwork) ((LcaNetworks) m_server.Networks)[cbNetwork.SelectedIndex + 1];
+                    m_network.Open();
+                    m_system = (LcaSystem) ((LcaSystems) m_network.Systems)[1];
+                    m_system.Open();
+                }
+                else if (!open && m_network != null)
+                {
+                    if (m_system.IsOpen)
+                        m_system.Close();
+                    m_network.Close();
+                    m_system = null;
+                    m_network = null;
+                    btnConfigure.Enabled = false;
+                    btnConfigure.Tag = null;
+                }
+            }
+            catch (Exception ex)
+            {
+                m_system = null;
+                m_network = null;
+                XtraMessageBox.Show(PluginCulture.GetString("Msg.UnexpectedError", "Si é verificato un errore inatteso.\n\n ") + ex.Message, PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
+
+            // While a network is open the server and network choices are locked.
+            gcLNSServer.Enabled = cbNetwork.Enabled = btnOpen.Enabled = (m_network == null);
+            cbNetworkInterface.Enabled = (m_network == null && !m_server.RemoteFlag);
+            btnClose.Enabled = (m_network != null);
+
+            UpdateDeviceTree();
+        }
+
+        /// <summary>
+        /// Lists the devices of the subsystem under its node, each node tagged with its device.
+        /// With clear set the old children go first, so a node expanded again gets no copies.
+        /// </summary>
+        private void FillSubsystem(LcaSubsystem subsystem, TreeListNode node, bool clear)
+        {
+            if (clear)
+                node.Nodes.Clear();
+
+            LcaAppDevices devices = (LcaAppDevices) subsystem.AppDevices;
+            for (int i = 1; i <= devices.Count; i++)
+            {
+                LcaAppDevice device = (LcaAppDevice) devices[i];
+                TreeListNode newNode = treeList.AppendNode(new object[] { device.Name }, node);
+                newNode.Tag = device;
+                // Image 1 is the device (cpu) icon.
+                newNode.ImageIndex = 1;
+                newNode.SelectImageIndex = newNode.ImageIndex;
+            }
+        }
+
         private void UpdateDeviceTree()
         {
             try

@@ -46,6 +46,11 @@ namespace FT6KGateCtrl.DevicePlugIn
       get { return TEMPLATE_PROGID; }
     }
 
+    public static string ProgramName
+    {
+      get { return PluginInfo.Name; }
+    }
+
     private const string TEMPLATE_NAME = "FT6KGateCtrl";    // Registered Template Name
     private const string TEMPLATE_PROGID = "9FFFB13200840405";      // Template ProgID
     private const string LONWORKS_REG_KEY = @"HKEY_LOCAL_MACHINE\Software\LonWorks"; // LonWorks Registry Path

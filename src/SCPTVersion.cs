@@ -14,6 +14,21 @@ namespace FT6KGateCtrl.DevicePlugIn
         private byte m_MajorVer;
         private byte m_MinorVer;
 
+        #region Initialization
+
+        /// <summary>
+        /// The version is held by the node object's major and minor version properties (CP index
+        /// 165 and 166).
+        /// </summary>
+        public SCPTVersion(LcaLonMarkObject nodeObject)
+        {
+            m_dp_MajorVer = nodeObject.ConfigProperties.ItemByIndex(165).GetDataPoint(0);
+            m_dp_MinorVer = nodeObject.ConfigProperties.ItemByIndex(166).GetDataPoint(0);
+            Load();
+        }
+
+        #endregion
+
         #region CP Methods
 
         /// <summary>

@@ -71,6 +71,41 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
         }
 
         /// <summary>
+        /// Fills the page from the properties of input id. m_Init stays set while the controls are
+        /// loaded, so EditValueChanged only refreshes the pictures.
+        /// </summary>
+        public override void InitControls(int id)
+        {
+            base.InitControls(id);
+            this.m_Init = true;
+            LcaLonMarkObject lonMarkObject = (LcaLonMarkObject) ((ILcaInterface) ((ILcaAppDevice) this.m_Parent.m_device).Interface).LonMarkObjects.ItemByProgrammaticName(string.Format("DI[{0}]", id));
+            this.user_nv = (LcaNetworkVariable) lonMarkObject.NetworkVariables.ItemByProgrammaticName(string.Format("nvoDIUserValue_{0}", id + 1));
+            UCPTdiConfig config = this.m_Parent.cpDIConfig[id];
+            Utility.InitComboBoxFunction(config.DIType, ref this.cbDIType);
+            this.seOnDelay.Value = config.OnDelay;
+            this.seOffDelay.Value = config.OffDelay;
+            Utility.InitComboBoxFunction(config.SwitchOutput.Function, ref this.cbFunction_Switch);
+            this.editSwitchOn.Text = FDPEditor.FormatSNVT(0x5f, 2, config.SwitchOutput.OnValue);
+            this.editSwitchOff.Text = FDPEditor.FormatSNVT(0x5f, 2, config.SwitchOutput.OffValue);
+            Utility.InitComboBoxFunction(config.UserOutput.Function, ref this.cbFunction_User);
+            // 0xff stands for this input itself, the entry EditValueChanged turns back into 0xff.
+            if (config.UserOutput.Index == 0xff)
+            {
+                this.cbUserIndex.SelectedIndex = id;
+            }
+            else
+            {
+                Utility.InitComboBox(config.UserOutput.Index, ref this.cbUserIndex);
+            }
+            this.editUserOn.Text = FDPEditor.FormatSNVT(this.user_nv.SnvtId, this.user_nv.Length, config.UserOutput.OnValue);
+            this.editUserOff.Text = FDPEditor.FormatSNVT(this.user_nv.SnvtId, this.user_nv.Length, config.UserOutput.OffValue);
+            this.seValueMaxSendT.Value = this.m_Parent.cpDIValueMaxSendT[id].Value;
+            this.seUserMaxSendT.Value = this.m_Parent.cpDIUserMaxSendT[id].Value;
+            this.EditValueChanged(this, EventArgs.Empty);
+            this.m_Init = false;
+        }
+
+        /// <summary>
         /// Shared handler for every combo and spin edit on the page. Each call rewrites the whole
         /// configuration of input m_id from the current control values.
         /// </summary>

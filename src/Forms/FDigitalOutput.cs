@@ -97,7 +97,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             ceRestartAutoOffDelay.Checked = m_Parent.cpDOConfig[m_id].RestartAutoOffDelay;
 
             // DOScene
-            if (m_Parent.m_LcaSystem.MgmtMode == MgmtModeEnum.lcaMgmtModePropagateConfigUpdates)
+            if (m_Parent.m_LcaSystem.MgmtMode == LcaMgmtMode.lcaMgmtModePropagateConfigUpdates)
             {
                 // Only in propagate-updates mode are the scenes reloaded from the device before
                 // they are read.
@@ -215,11 +215,11 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                         if (i < SceneList.Count)
                         {
                             scene = (DOScene)SceneList[i];
-                            doScene.SceneNr = scene.SceneNr;
+                            doScene.SceneNr = (byte)scene.SceneNr;
                             doScene.LearnEnabled = scene.Learn;
                             doScene.ResetEnabled = scene.Reset;
                             doScene.Delay = scene.Delay;
-                            doScene.OutputState = scene.State;
+                            doScene.OutputState = (byte)scene.State;
                         }
                         else
                         {

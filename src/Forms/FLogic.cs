@@ -27,6 +27,52 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
         #endregion
 
+        #region Initialization
+
+        /// <summary>
+        /// Fills both tabs from the properties of logic id. m_Init stays set while the controls are
+        /// loaded, so EditValueChanged writes nothing back.
+        /// </summary>
+        public override void InitControls(int id)
+        {
+            base.InitControls(id);
+            m_Init = true;
+            LcaLonMarkObject lonMarkObj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_Parent.m_device.Interface).LonMarkObjects).ItemByProgrammaticName(String.Format("Logic[{0}]", id));
+            user_nv = (LcaNetworkVariable)lonMarkObj.NetworkVariables.ItemByProgrammaticName(String.Format("nvoLogicUser_{0}", id + 1));
+            UCPTlogic logic = m_Parent.cpLogic[id];
+
+            Utility.InitComboBoxFunction(logic.Function, ref cbFunction);
+            gcLogicInputs.Enabled = (logic.Function != 255);
+            SetBits(logic.LogicInputMask, ceMaskLogic1, ceMaskLogic2, ceMaskLogic3, ceMaskLogic4, ceMaskLogic5, ceMaskLogic6, ceMaskLogic7, ceMaskLogic8);
+            SetBits(logic.DIMask, ceMaskDI1, ceMaskDI2, ceMaskDI3, ceMaskDI4, ceMaskDI5);
+            SetBits(logic.DOMask, ceMaskDO1, ceMaskDO2);
+            SetBits(logic.InvertLogicInput, ceInvertLogic1, ceInvertLogic2, ceInvertLogic3, ceInvertLogic4, ceInvertLogic5, ceInvertLogic6, ceInvertLogic7, ceInvertLogic8);
+            SetBits(logic.InvertDI, ceInvertDI1, ceInvertDI2, ceInvertDI3, ceInvertDI4, ceInvertDI5);
+            SetBits(logic.InvertDO, ceInvertDO1, ceInvertDO2);
+            ceAlwaysUpdate.Checked = logic.AlwaysUpdate;
+            seOnDelay.Value = logic.OnDelay;
+            seOffDelay.Value = logic.OffDelay;
+            seSwitchMaxSendT.Value = m_Parent.cpLogicValueMaxSendT[id].Value;
+            seUserMaxSendT.Value = m_Parent.cpLogicUserMaxSendT[id].Value;
+            editSwitchOn.Text = FDPEditor.FormatSNVT(95, 2, logic.SwitchOutput.TrueValue);
+            editSwitchOff.Text = FDPEditor.FormatSNVT(95, 2, logic.SwitchOutput.FalseValue);
+            editUserOn.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, (int)user_nv.Length, logic.UserOutput.TrueValue);
+            editUserOff.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, (int)user_nv.Length, logic.UserOutput.FalseValue);
+
+            m_Init = false;
+        }
+
+        /// <summary>
+        /// Checks box i when bit i of mask is set; the first box is bit 0x01.
+        /// </summary>
+        private static void SetBits(byte mask, params DevExpress.XtraEditors.CheckEdit[] boxes)
+        {
+            for (int i = 0; i < boxes.Length; i++)
+                boxes[i].Checked = (mask & (1 << i)) != 0;
+        }
+
+        #endregion
+
         #region Helpers
 
         /// <summary>
