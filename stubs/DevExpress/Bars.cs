@@ -12,27 +12,27 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-    public enum BarButtonStyle { Default, DropDown, Check, CheckDropDown }
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarItemVisibility { Always, Never }
+    public enum BarButtonStyle { Default, Check }
+    public enum BarItemPaintStyle { Standard, CaptionGlyph }
+    public enum BarItemLinkAlignment { Default, Right }
     public enum BarDockStyle { None, Top, Bottom, Left, Right, Standalone }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     public class ItemClickEventArgs : EventArgs
     {
         public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
-        public BarItem Item { get; private set; }
-        public BarItemLink Link { get; private set; }
+        public readonly BarItem Item;
+        public readonly BarItemLink Link;
     }
 
-    /// <summary>An item shown in one place (toolbar, ribbon, status bar, menu) through its Tool.</summary>
+    // An item shown in one place (toolbar, ribbon, status bar, menu) through its Tool.
     public class BarItemLink
     {
         internal ToolStripItem Tool;
         internal BarItemLink(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; item.Links.Add(this); }
-        public BarItem Item { get; private set; }
-        public bool BeginGroup { get; private set; }
+        public readonly BarItem Item;
+        public readonly bool BeginGroup;
         public string Caption { get { return Item.Caption; } set { Item.Caption = value; } }
         public Rectangle ScreenBounds
         {
@@ -45,7 +45,7 @@ namespace DevExpress.XtraBars
         public BarItemLink Add(BarItem item) { return Add(item, false); }
         public BarItemLink Add(BarItem item, bool beginGroup) { BarItemLink l = new BarItemLink(item, beginGroup); Add(l); return l; }
 
-        /// <summary>Puts a tool for each link on the strip, with a separator before each group.</summary>
+        // Puts a tool for each link on the strip, with a separator before each group.
         internal void Fill(ToolStrip strip)
         {
             foreach (BarItemLink l in this)
@@ -58,7 +58,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>The items of a manager or ribbon; check buttons of one GroupIndex are exclusive among them.</summary>
+    // The items of a manager or ribbon; check buttons of one GroupIndex are exclusive among them.
     public class BarItems : Collection<BarItem>
     {
         public void AddRange(BarItem[] items) { foreach (BarItem i in items) Add(i); }
@@ -73,16 +73,14 @@ namespace DevExpress.XtraBars
         internal readonly List<BarItemLink> Links = new List<BarItemLink>();
         internal BarItems Owner;
 
-        public int Id { get; set; }
-        public string Name { get; set; }
-        public object Tag { get; set; }
-        public int Width { get; set; }
-        public int LargeWidth { get; set; }
-        public RibbonItemStyles RibbonStyle { get; set; }
-        public BarItemPaintStyle PaintStyle { get; set; }
-        public BarItemLinkAlignment Alignment { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public int Id;
+        public string Name;
+        public object Tag;
+        public int Width, LargeWidth;
+        public RibbonItemStyles RibbonStyle;
+        public BarItemPaintStyle PaintStyle;
+        public BarItemLinkAlignment Alignment;
+        public readonly AppearanceObject Appearance = new AppearanceObject(), AppearanceDisabled = new AppearanceObject();
         public string Caption { get { return caption; } set { caption = value ?? ""; Update(); } }
         public Image Glyph { get { return glyph; } set { glyph = value; Update(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; Update(); } }
@@ -111,23 +109,33 @@ namespace DevExpress.XtraBars
 
         internal virtual void Apply(ToolStripItem t)
         {
-            t.Text = caption;
+            t.Text = t.AutoSize ? caption : Wrap(caption, t.Font, LargeWidth);
             t.Image = glyph;
-            t.Available = visibility != BarItemVisibility.Never && visibility != BarItemVisibility.OnlyInCustomizing;
+            t.Available = visibility != BarItemVisibility.Never;
             if (t is ToolStripControlHost) ((ToolStripControlHost)t).Control.Visible = t.Available;
             // A large ribbon button is at least LargeWidth wide, and wide enough for its caption.
-            if (!t.AutoSize) t.Size = new Size(Math.Max(LargeWidth, TextRenderer.MeasureText(caption, t.Font).Width + 12), 70);
+            if (!t.AutoSize) t.Size = new Size(Math.Max(LargeWidth, TextRenderer.MeasureText(t.Text, t.Font).Width + 12), 70);
+        }
+
+        // Breaks a caption wider than width at the space nearest its middle.
+        static string Wrap(string s, Font font, int width)
+        {
+            if (s.Contains("\n") || TextRenderer.MeasureText(s, font).Width <= width) return s;
+            int best = -1;
+            for (int i = 0; i < s.Length; i++)
+                if (s[i] == ' ' && (best < 0 || Math.Abs(i - s.Length / 2) < Math.Abs(best - s.Length / 2))) best = i;
+            return best < 0 ? s : s.Substring(0, best) + "\n" + s.Substring(best + 1);
         }
     }
 
     public class BarButtonItem : BarItem
     {
         bool down;
-        public BarButtonStyle ButtonStyle { get; set; }
-        public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
+        public BarButtonStyle ButtonStyle;
+        public int GroupIndex;
+        public bool AllowAllUp;
 
-        /// <summary>Pressed state of a check button; pressing one releases the others of its GroupIndex.</summary>
+        // Pressed state of a check button; pressing one releases the others of its GroupIndex.
         public bool Down
         {
             get { return down; }
@@ -161,20 +169,20 @@ namespace DevExpress.XtraBars
 
     public class BarStaticItem : BarItem
     {
-        public StringAlignment TextAlignment { get; set; }
+        public StringAlignment TextAlignment;
         internal override ToolStripItem NewTool() { return new ToolStripStatusLabel(); }
         internal override void Apply(ToolStripItem t)
         {
             base.Apply(t);
-            t.TextAlign = TextAlignment == StringAlignment.Center ? ContentAlignment.MiddleCenter : TextAlignment == StringAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
+            t.TextAlign = AppearanceObject.Align((HorzAlignment)TextAlignment + 1);
         }
     }
 
-    /// <summary>An item holding an editor; a progress bar item shows EditValue (0-100) as progress.</summary>
+    // An item holding an editor; a progress bar item shows EditValue (0-100) as progress.
     public class BarEditItem : BarItem
     {
         object value;
-        public RepositoryItem Edit { get; set; }
+        public RepositoryItem Edit;
         public object EditValue { get { return value; } set { this.value = value; Update(); } }
 
         internal override ToolStripItem NewTool()
@@ -199,11 +207,11 @@ namespace DevExpress.XtraBars
         ContextMenuStrip menu;
         public PopupMenu() { }
         public PopupMenu(IContainer container) { if (container != null) container.Add(this); }
-        public string Name { get; set; }
-        public RibbonControl Ribbon { get; set; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public string Name;
+        public RibbonControl Ribbon;
+        public readonly BarItemLinkCollection ItemLinks = new BarItemLinkCollection();
 
-        /// <summary>Shows the links as a context menu at a screen point; choosing one raises its ItemClick.</summary>
+        // Shows the links as a context menu at a screen point; choosing one raises its ItemClick.
         public void ShowPopup(Point point)
         {
             if (menu == null) menu = new ContextMenuStrip();
@@ -219,33 +227,31 @@ namespace DevExpress.XtraBars
     public class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) { Item = item; }
-        public BarItem Item { get; private set; }
+        public readonly BarItem Item;
     }
 
     public class Bar
     {
-        public string BarName { get; set; }
-        public string Text { get; set; }
-        public int DockCol { get; set; }
-        public int DockRow { get; set; }
-        public BarDockStyle DockStyle { get; set; }
-        public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
-        public BaseOptions OptionsBar { get; } = new BaseOptions();
+        public string BarName, Text;
+        public int DockCol, DockRow;
+        public BarDockStyle DockStyle;
+        public readonly List<LinkPersistInfo> LinksPersistInfo = new List<LinkPersistInfo>();
+        public readonly BaseOptions OptionsBar = new BaseOptions();
     }
 
     public class BarDockControl : Panel { }
 
-    /// <summary>Shows each bar as a tool strip in the dock control of its side when initialization ends.</summary>
+    // Shows each bar as a tool strip in the dock control of its side when initialization ends.
     public class BarManager : Component, ISupportInitialize
     {
         public BarManager() { }
         public BarManager(IContainer container) { if (container != null) container.Add(this); }
-        public List<Bar> Bars { get; } = new List<Bar>();
-        public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
-        public BarItems Items { get; } = new BarItems();
-        public Control Form { get; set; }
-        public Bar MainMenu { get; set; }
-        public int MaxItemId { get; set; }
+        public readonly List<Bar> Bars = new List<Bar>();
+        public readonly List<BarDockControl> DockControls = new List<BarDockControl>();
+        public readonly BarItems Items = new BarItems();
+        public Control Form;
+        public Bar MainMenu;
+        public int MaxItemId;
 
         public void BeginInit() { }
         public void EndInit()
@@ -254,13 +260,12 @@ namespace DevExpress.XtraBars
             {
                 BarDockControl dock = DockControls.Find(d => (int)d.Dock == (int)bar.DockStyle);
                 if (dock == null) continue;
-                ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
+                ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ShowItemToolTips = false };
                 BarItemLinkCollection links = new BarItemLinkCollection();
                 foreach (LinkPersistInfo p in bar.LinksPersistInfo) links.Add(p.Item);
                 links.Fill(strip);
                 dock.Controls.Add(strip);
-                if (dock.Dock == DockStyle.Top || dock.Dock == DockStyle.Bottom) dock.Height = strip.PreferredSize.Height;
-                else dock.Width = strip.PreferredSize.Width;
+                dock.Size = strip.PreferredSize;
             }
         }
     }
@@ -269,45 +274,48 @@ namespace DevExpress.XtraBars
 namespace DevExpress.XtraBars.Ribbon
 {
     [Flags]
-    public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
-    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
-    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
+    public enum RibbonItemStyles { Default = 0, Large = 1 }
+    public enum ShowPageHeadersMode { Default, Hide }
+    public enum RibbonQuickAccessToolbarLocation { Default, Hidden }
 
     public class RibbonPage : Component
     {
-        public string Name { get; set; }
-        public string Text { get; set; }
-        public List<RibbonPageGroup> Groups { get; } = new List<RibbonPageGroup>();
+        public string Name, Text;
+        public readonly List<RibbonPageGroup> Groups = new List<RibbonPageGroup>();
     }
 
     public class RibbonPageGroup : Component
     {
-        public string Name { get; set; }
-        public string Text { get; set; }
-        public bool ShowCaptionButton { get; set; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public string Name, Text;
+        public bool ShowCaptionButton;
+        public readonly BarItemLinkCollection ItemLinks = new BarItemLinkCollection();
     }
 
-    public class RibbonQuickAccessToolbar { public bool ShowCustomizeItem { get; set; } }
+    public class RibbonQuickAccessToolbar { public bool ShowCustomizeItem; }
 
-    /// <summary>The ribbon as one tool strip docked on top: the selected page's groups, separated, with large buttons.</summary>
+    // The ribbon as one tool strip docked on top: the selected page's groups, separated, with large buttons.
     public class RibbonControl : Control, ISupportInitialize
     {
-        readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
+        readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ShowItemToolTips = false };
 
-        public RibbonControl() { Dock = DockStyle.Top; Controls.Add(strip); }
-        public string ApplicationButtonText { get; set; }
-        public BarButtonItem ExpandCollapseItem { get; } = new BarButtonItem();
-        public BarItems Items { get; } = new BarItems();
-        public int MaxItemId { get; set; }
-        public List<RibbonPage> Pages { get; } = new List<RibbonPage>();
-        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
-        public RibbonPage SelectedPage { get; set; }
-        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-        public bool ShowToolbarCustomizeItem { get; set; }
-        public RibbonStatusBar StatusBar { get; set; }
-        public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
-        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+        public RibbonControl()
+        {
+            Dock = DockStyle.Top;
+            Controls.Add(strip);
+            strip.MouseEnter += (s, e) => OnMouseEnter(e);
+        }
+        public string ApplicationButtonText;
+        public readonly BarButtonItem ExpandCollapseItem = new BarButtonItem();
+        public readonly BarItems Items = new BarItems();
+        public int MaxItemId;
+        public readonly List<RibbonPage> Pages = new List<RibbonPage>();
+        public readonly List<RepositoryItem> RepositoryItems = new List<RepositoryItem>();
+        public RibbonPage SelectedPage;
+        public ShowPageHeadersMode ShowPageHeadersMode;
+        public bool ShowToolbarCustomizeItem;
+        public RibbonStatusBar StatusBar;
+        public readonly RibbonQuickAccessToolbar Toolbar = new RibbonQuickAccessToolbar();
+        public RibbonQuickAccessToolbarLocation ToolbarLocation;
 
         protected override void OnCreateControl()
         {
@@ -329,8 +337,8 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonStatusBar : StatusStrip
     {
         public RibbonStatusBar() { LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow; }
-        public RibbonControl Ribbon { get; set; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public RibbonControl Ribbon;
+        public readonly BarItemLinkCollection ItemLinks = new BarItemLinkCollection();
 
         protected override void OnCreateControl()
         {

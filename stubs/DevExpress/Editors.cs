@@ -18,51 +18,55 @@ namespace DevExpress.XtraEditors.Controls
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum ButtonPredefines { Ellipsis, Combo, Delete }
     public enum CheckStyles { Standard, Radio }
-    public enum BorderStyles { Default, NoBorder, Simple }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze }
+    public enum BorderStyles { Default, NoBorder }
+    public enum PictureSizeMode { Clip, Zoom, Squeeze }
 
     public class EditorButton
     {
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public ButtonPredefines Kind;
     }
 
     public class ImageComboBoxItem
     {
-        public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; ImageIndex = imageIndex; }
-        public string Description { get; set; }
-        public object Value { get; set; }
-        public int ImageIndex { get; set; }
+        public ImageComboBoxItem(string description, object value, int imageIndex)
+        {
+            Description = description;
+            Value = value;
+            ImageIndex = imageIndex;
+        }
+        public string Description;
+        public object Value;
+        public int ImageIndex;
         public override string ToString() { return Description; }
     }
 }
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, RegEx }
+    public enum MaskType { None, RegEx }
 
     public class MaskProperties
     {
-        public string EditMask { get; set; }
-        public MaskType MaskType { get; set; }
-        public bool BeepOnError { get; set; }
-        public bool ShowPlaceHolders { get; set; }
+        public string EditMask;
+        public MaskType MaskType;
+        public bool BeepOnError, ShowPlaceHolders;
     }
 }
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>Editor settings; an editor's Properties, or a grid cell editor.</summary>
+    // Editor settings; an editor's Properties, or a grid cell editor.
     public class RepositoryItem : Component, ISupportInitialize
     {
         internal BaseEdit Owner;
         bool readOnly;
         public RepositoryItem() { Appearance.Changed = Sync; }
         internal void Sync() { if (Owner != null) Owner.Sync(); }
-        public string Name { get; set; }
-        public bool AutoHeight { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public string Name;
+        public bool AutoHeight;
+        public readonly AppearanceObject Appearance = new AppearanceObject();
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; Sync(); } }
         public void BeginInit() { }
         public void EndInit() { Sync(); }
@@ -72,41 +76,38 @@ namespace DevExpress.XtraEditors.Repository
     {
         int maxLength;
         public int MaxLength { get { return maxLength; } set { maxLength = value; Sync(); } }
-        public string NullText { get; set; }
-        public MaskProperties Mask { get; } = new MaskProperties();
-        public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
+        public string NullText;
+        public readonly MaskProperties Mask = new MaskProperties();
+        public readonly FormatInfo DisplayFormat = new FormatInfo(), EditFormat = new FormatInfo();
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        public List<EditorButton> Buttons { get; } = new List<EditorButton>();
-        public TextEditStyles TextEditStyle { get; set; }
+        public readonly List<EditorButton> Buttons = new List<EditorButton>();
+        public TextEditStyles TextEditStyle;
     }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         public RepositoryItemComboBox() { Items.Changed = Sync; }
-        public NotifyList<object> Items { get; } = new NotifyList<object>();
-        public int DropDownRows { get; set; } = 7;
-        public HighlightStyle HighlightedItemStyle { get; set; }
+        public readonly NotifyList<object> Items = new NotifyList<object>();
+        public int DropDownRows = 7;
+        public HighlightStyle HighlightedItemStyle;
     }
 
     public class RepositoryItemImageComboBox : RepositoryItemButtonEdit
     {
-        public NotifyList<ImageComboBoxItem> Items { get; } = new NotifyList<ImageComboBoxItem>();
-        public int DropDownRows { get; set; }
-        public DefaultBoolean AllowNullInput { get; set; }
+        public readonly NotifyList<ImageComboBoxItem> Items = new NotifyList<ImageComboBoxItem>();
+        public int DropDownRows;
+        public DefaultBoolean AllowNullInput;
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
-        public decimal MinValue { get; set; }
-        public decimal MaxValue { get; set; }
-        public decimal Increment { get; set; } = 1;
-        public bool IsFloatValue { get; set; } = true;
+        public decimal MinValue, MaxValue, Increment = 1;
+        public bool IsFloatValue = true;
 
-        /// <summary>Rounds to an integer unless float, and keeps within MinValue..MaxValue when they form a range.</summary>
+        // Rounds to an integer unless float, and keeps within MinValue..MaxValue when they form a range.
         internal decimal Check(decimal d)
         {
             if (!IsFloatValue) d = Math.Round(d);
@@ -116,41 +117,40 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
-        public RepositoryItemButtonEdit VistaTimeProperties { get; } = new RepositoryItemButtonEdit();
+        public DefaultBoolean VistaDisplayMode, VistaEditTime;
+        public readonly RepositoryItemButtonEdit VistaTimeProperties = new RepositoryItemButtonEdit();
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         string caption = "";
         public string Caption { get { return caption; } set { caption = value ?? ""; Sync(); } }
-        public CheckStyles CheckStyle { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
-        public HorzAlignment GlyphAlignment { get; set; }
-        public bool AutoWidth { get; set; }
+        public CheckStyles CheckStyle;
+        public int RadioGroupIndex = -1;
+        public HorzAlignment GlyphAlignment;
+        public bool AutoWidth;
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
-        public PictureSizeMode SizeMode { get; set; }
-        public BorderStyles BorderStyle { get; set; }
+        public PictureSizeMode SizeMode;
+        public BorderStyles BorderStyle;
     }
 
     public class RepositoryItemProgressBar : RepositoryItem
     {
-        public bool PercentView { get; set; } = true;
-        public int Step { get; set; } = 10;
+        public bool PercentView = true;
+        public int Step = 10;
     }
 }
 
 namespace DevExpress.XtraEditors
 {
-    public enum HighlightStyle { Default, Standard, Skinned }
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum HighlightStyle { Default, Skinned }
+    public enum LabelAutoSizeMode { Default, Vertical }
     public enum ImageLocation { Default, MiddleCenter }
 
-    /// <summary>A form that takes the back color of the current skin.</summary>
+    // A form that takes the back color of the current skin.
     public class XtraForm : Form
     {
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ApplySkin(); }
@@ -158,14 +158,20 @@ namespace DevExpress.XtraEditors
         void ApplySkin()
         {
             Color c;
-            if (TopLevel && SkinManager.FormSkins)
+            if (SkinManager.FormSkins)
                 BackColor = SkinManager.Skins.TryGetValue(UserLookAndFeel.Default.SkinName, out c) ? c : SystemColors.Control;
         }
 
+        // Re-skins the open forms and the forms embedded in them.
         internal static void ApplySkinToAll()
         {
-            foreach (Form f in Application.OpenForms)
-                if (f is XtraForm) ((XtraForm)f).ApplySkin();
+            foreach (Form f in Application.OpenForms) ApplySkin(f);
+        }
+
+        static void ApplySkin(Control c)
+        {
+            if (c is XtraForm) ((XtraForm)c).ApplySkin();
+            foreach (Control child in c.Controls) ApplySkin(child);
         }
     }
 
@@ -198,17 +204,17 @@ namespace DevExpress.XtraEditors
     {
         LabelAutoSizeMode mode;
         public LabelControl() { AutoSize = true; Appearance.Changed = () => Appearance.ApplyTo(this, this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public readonly AppearanceObject Appearance = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return mode; }
-            set { mode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
+            set { mode = value; AutoSize = value == LabelAutoSizeMode.Default; }
         }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
     {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public readonly UserLookAndFeel LookAndFeel = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -222,15 +228,13 @@ namespace DevExpress.XtraEditors
 
     public class ListBoxControl : ListBox, ISupportInitialize
     {
-        public HighlightStyle HighlightedItemStyle { get; set; }
+        public HighlightStyle HighlightedItemStyle;
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    /// <summary>
-    /// Base of the data editors: a panel hosting Windows Forms controls, holding EditValue and
-    /// raising EditValueChanged when it changes, by code or by the user.
-    /// </summary>
+    // Base of the data editors: a panel hosting Windows Forms controls, holding EditValue and
+    // raising EditValueChanged when it changes, by code or by the user.
     public abstract class BaseEdit : Panel
     {
         protected readonly RepositoryItem props;
@@ -247,10 +251,10 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return Convert.ToString(value); } set { EditValue = value; } }
         public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; UpdateTip(null, null); } }
         public string ToolTip { get { return toolTip; } set { toolTip = value; UpdateTip(null, null); } }
-        public ToolTipIconType ToolTipIconType { get; set; }
-        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+        public ToolTipIconType ToolTipIconType;
+        public DefaultBoolean AllowHtmlTextInToolTip;
 
-        /// <summary>Stores a new value and shows it, without events; false when unchanged.</summary>
+        // Stores a new value and shows it, without events; false when unchanged.
         internal bool Assign(object v)
         {
             if (Equals(value, v)) return false;
@@ -261,7 +265,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged() { if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
 
-        /// <summary>A value typed or picked by the user in the hosted control.</summary>
+        // A value typed or picked by the user in the hosted control.
         protected void Input(object v)
         {
             if (syncing) return;
@@ -278,9 +282,9 @@ namespace DevExpress.XtraEditors
             c.BringToFront();
         }
 
-        /// <summary>Shows EditValue in the hosted control.</summary>
+        // Shows EditValue in the hosted control.
         protected abstract void Display();
-        /// <summary>Applies the Properties to the hosted control.</summary>
+        // Applies the Properties to the hosted control.
         protected virtual void Apply() { }
 
         protected void Redisplay()
@@ -325,7 +329,7 @@ namespace DevExpress.XtraEditors
             box.TextChanged += delegate { OnTextInput(); };
         }
         public RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)props; } }
-        public object MenuManager { get; set; }
+        public object MenuManager;
         protected virtual void OnTextInput() { Input(box.Text); }
         protected override void Display() { box.Text = Text; }
         protected override void Apply()
@@ -335,7 +339,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A text box with buttons; clicking a button or the text raises Click.</summary>
+    // A text box with buttons; clicking a button or the text raises Click.
     public class ButtonEdit : TextEdit
     {
         readonly Panel buttons = new Panel { Dock = DockStyle.Right };
@@ -357,7 +361,10 @@ namespace DevExpress.XtraEditors
                 buttons.Controls.Clear();
                 foreach (EditorButton b in Properties.Buttons)
                 {
-                    Button btn = new Button { Text = b.Kind == ButtonPredefines.Delete ? "X" : "...", Dock = DockStyle.Right, Width = 22, TabStop = false };
+                    Button btn = new Button { Dock = DockStyle.Right, Width = 22, TabStop = false };
+                    string glyph = b.Kind == ButtonPredefines.Delete ? "X" : "...";
+                    // Drawn here: the button is too low for its own text on some platforms.
+                    btn.Paint += (s, e) => TextRenderer.DrawText(e.Graphics, glyph, btn.Font, btn.ClientRectangle, btn.ForeColor);
                     btn.Click += delegate { OnClick(EventArgs.Empty); };
                     buttons.Controls.Add(btn);
                 }
@@ -367,7 +374,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Numeric editor: decimal Value, typed or stepped by Increment with the arrows, the Up/Down keys or the wheel.</summary>
+    // Numeric editor: decimal Value, typed, or stepped by Increment (arrows, Up/Down keys, wheel).
     public class SpinEdit : TextEdit
     {
         public SpinEdit() : base(new RepositoryItemSpinEdit())
@@ -376,12 +383,18 @@ namespace DevExpress.XtraEditors
             spin.Paint += (s, e) =>
             {
                 int h = spin.Height / 2;
-                ControlPaint.DrawScrollButton(e.Graphics, 0, 0, spin.Width, h, ScrollButton.Up, Enabled ? ButtonState.Normal : ButtonState.Inactive);
-                ControlPaint.DrawScrollButton(e.Graphics, 0, h, spin.Width, spin.Height - h, ScrollButton.Down, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                ButtonState state = Enabled ? ButtonState.Normal : ButtonState.Inactive;
+                ControlPaint.DrawScrollButton(e.Graphics, 0, 0, spin.Width, h, ScrollButton.Up, state);
+                ControlPaint.DrawScrollButton(e.Graphics, 0, h, spin.Width, spin.Height - h, ScrollButton.Down, state);
             };
             spin.MouseDown += (s, e) => Step(e.Y < spin.Height / 2 ? 1 : -1);
             Controls.Add(spin);
-            box.KeyDown += (s, e) => { if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) { Step(e.KeyCode == Keys.Up ? 1 : -1); e.Handled = true; } };
+            box.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down) return;
+                Step(e.KeyCode == Keys.Up ? 1 : -1);
+                e.Handled = true;
+            };
             box.MouseWheel += (s, e) => Step(Math.Sign(e.Delta));
             box.Leave += delegate { Redisplay(); };
         }
@@ -408,7 +421,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Drop-down list editor; SelectedIndex is the position of EditValue in Properties.Items.</summary>
+    // Drop-down list editor; SelectedIndex is the position of EditValue in Properties.Items.
     public class ComboBoxEdit : BaseEdit
     {
         readonly ComboBox combo = new ComboBox();
@@ -443,7 +456,8 @@ namespace DevExpress.XtraEditors
 
         protected override void Apply()
         {
-            combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            bool editable = Properties.TextEditStyle == TextEditStyles.Standard;
+            combo.DropDownStyle = editable ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             combo.MaxDropDownItems = Math.Max(1, Math.Min(100, Properties.DropDownRows));
             combo.Items.Clear();
             foreach (object o in Properties.Items) combo.Items.Add(o);
@@ -457,8 +471,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Check box, or radio button when CheckStyle is Radio; a RadioGroupIndex of 0 or more makes the
-    /// check edits of the same parent with that index exclusive.</summary>
+    // Check box, or radio button when CheckStyle is Radio; a RadioGroupIndex of 0 or more makes the
+    // check edits of the same parent with that index exclusive.
     public class CheckEdit : BaseEdit
     {
         ButtonBase box;
@@ -504,7 +518,7 @@ namespace DevExpress.XtraEditors
                 SetInner(box);
             }
             box.Text = Properties.Caption;
-            ContentAlignment a = Properties.GlyphAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
+            ContentAlignment a = AppearanceObject.Align(Properties.GlyphAlignment);
             if (box is CheckBox) ((CheckBox)box).CheckAlign = a; else ((RadioButton)box).CheckAlign = a;
         }
 
@@ -525,7 +539,11 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)props; } }
-        public DateTime DateTime { get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; } set { EditValue = value; } }
+        public DateTime DateTime
+        {
+            get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
 
         protected override void Apply()
         {
@@ -550,8 +568,7 @@ namespace DevExpress.XtraEditors
 
         protected override void Apply()
         {
-            PictureSizeMode m = Properties.SizeMode;
-            picture.SizeMode = m == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : m == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : PictureBoxSizeMode.Zoom;
+            picture.SizeMode = Properties.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.Zoom;
             picture.BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder ? BorderStyle.None : BorderStyle.FixedSingle;
         }
 

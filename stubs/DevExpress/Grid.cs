@@ -20,7 +20,7 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class BaseView : Component, ISupportInitialize
     {
-        public string Name { get; set; }
+        public string Name;
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -30,28 +30,25 @@ namespace DevExpress.XtraGrid.Views.Base
     public class CellValueChangedEventArgs : EventArgs
     {
         public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public int RowHandle { get; private set; }
-        public GridColumn Column { get; private set; }
-        public object Value { get; private set; }
+        public readonly int RowHandle;
+        public readonly GridColumn Column;
+        public readonly object Value;
     }
 }
 
 namespace DevExpress.XtraGrid.Columns
 {
-    /// <summary>A grid column showing the property FieldName of each row object, edited with ColumnEdit.</summary>
+    // A grid column showing the property FieldName of each row object, edited with ColumnEdit.
     public class GridColumn : Component
     {
         internal DataGridViewColumn Column;
         string caption;
         public string Caption { get { return caption; } set { caption = value; if (Column != null) Column.HeaderText = value; } }
-        public string FieldName { get; set; }
-        public string Name { get; set; }
-        public RepositoryItem ColumnEdit { get; set; }
-        public bool Visible { get; set; }
-        public int VisibleIndex { get; set; }
-        public int Width { get; set; } = 75;
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public string FieldName, Name;
+        public RepositoryItem ColumnEdit;
+        public bool Visible;
+        public int VisibleIndex, Width = 75;
+        public readonly AppearanceObject AppearanceCell = new AppearanceObject(), AppearanceHeader = new AppearanceObject();
     }
 }
 
@@ -60,17 +57,12 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : BaseView
     {
         int updates;
-        public GridControl GridControl { get; set; }
-        public List<GridColumn> Columns { get; } = new List<GridColumn>();
-        public int RowHeight { get; set; }
-        public int ColumnPanelRowHeight { get; set; }
-        public BaseOptions OptionsCustomization { get; } = new BaseOptions();
-        public BaseOptions OptionsFilter { get; } = new BaseOptions();
-        public BaseOptions OptionsFind { get; } = new BaseOptions();
-        public BaseOptions OptionsMenu { get; } = new BaseOptions();
-        public BaseOptions OptionsNavigation { get; } = new BaseOptions();
-        public BaseOptions OptionsSelection { get; } = new BaseOptions();
-        public BaseOptions OptionsView { get; } = new BaseOptions();
+        public GridControl GridControl;
+        public readonly List<GridColumn> Columns = new List<GridColumn>();
+        public int RowHeight, ColumnPanelRowHeight;
+        public readonly BaseOptions OptionsCustomization = new BaseOptions(), OptionsFilter = new BaseOptions(),
+            OptionsFind = new BaseOptions(), OptionsMenu = new BaseOptions(), OptionsNavigation = new BaseOptions(),
+            OptionsSelection = new BaseOptions(), OptionsView = new BaseOptions();
         public event CellValueChangedEventHandler CellValueChanged;
 
         internal bool Updating { get { return updates > 0; } }
@@ -89,10 +81,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid
 {
-    /// <summary>
-    /// Shows the objects of the IList DataSource as rows, one column per visible GridColumn; a cell
-    /// edit is converted to the property's type and written back, then CellValueChanged is raised.
-    /// </summary>
+    // Shows the objects of the IList DataSource as rows, one column per visible GridColumn; a cell
+    // edit is converted to the property's type and written back, then CellValueChanged is raised.
     public class GridControl : DataGridView
     {
         object source;
@@ -110,14 +100,14 @@ namespace DevExpress.XtraGrid
             DataError += (s, e) => e.ThrowException = false;
         }
 
-        public BaseView MainView { get; set; }
-        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
-        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        public BaseView MainView;
+        public readonly List<RepositoryItem> RepositoryItems = new List<RepositoryItem>();
+        public readonly List<BaseView> ViewCollection = new List<BaseView>();
         public new object DataSource { get { return source; } set { source = value; Fill(); } }
         GridView View { get { return MainView as GridView; } }
         IList List { get { return source as IList; } }
 
-        /// <summary>Rebuilds columns and rows from the view and the data source.</summary>
+        // Rebuilds columns and rows from the view and the data source.
         internal void Fill()
         {
             GridView v = View;
@@ -178,17 +168,17 @@ namespace DevExpress.XtraGrid
 
         static PropertyInfo Property(object row, GridColumn c) { return row.GetType().GetProperty(c.FieldName); }
 
-        /// <summary>The cell content for a property value: the item description for an image combo.</summary>
+        // The cell content for a property value: the item description for an image combo.
         static object ToCell(GridColumn c, object value)
         {
             RepositoryItemImageComboBox images = c.ColumnEdit as RepositoryItemImageComboBox;
             if (images == null) return value;
             foreach (ImageComboBoxItem i in images.Items)
-                if (Equals(i.Value, value) || (i.Value != null && value != null && i.Value.ToString() == value.ToString())) return i.Description;
+                if (Convert.ToString(i.Value) == Convert.ToString(value)) return i.Description;
             return null;
         }
 
-        /// <summary>The property value for a cell content, checked against the column editor.</summary>
+        // The property value for a cell content, checked against the column editor.
         static object FromCell(GridColumn c, object cell)
         {
             RepositoryItemImageComboBox images = c.ColumnEdit as RepositoryItemImageComboBox;
@@ -226,7 +216,7 @@ namespace DevExpress.XtraGrid
             if (focus >= 0 && Columns.Count > 0) CurrentCell = Rows[focus].Cells[0];
         }
 
-        /// <summary>Removes the rows holding selected cells (or the focused row) from the data source.</summary>
+        // Removes the rows holding selected cells (or the focused row) from the data source.
         internal void DeleteSelected()
         {
             if (List == null) return;

@@ -13,11 +13,11 @@ namespace DevExpress.Utils
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum ToolTipType { Default, Standard, SuperTip }
-    public enum ToolTipIconType { None, Information, Warning, Error, Question }
+    public enum FormatType { None, DateTime, Custom }
+    public enum ToolTipType { Default, SuperTip }
+    public enum ToolTipIconType { None, Information }
 
-    /// <summary>A collection that tells its owner when its content changes.</summary>
+    // A collection that tells its owner when its content changes.
     public class NotifyList<T> : Collection<T>
     {
         internal Action Changed;
@@ -25,11 +25,10 @@ namespace DevExpress.Utils
         void Notify() { if (Changed != null) Changed(); }
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Notify(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Notify(); }
-        protected override void SetItem(int index, T item) { base.SetItem(index, item); Notify(); }
         protected override void ClearItems() { base.ClearItems(); Notify(); }
     }
 
-    /// <summary>Option flags of views, tree lists and bars; only a few change the display.</summary>
+    // Option flags of views, tree lists and bars; only a few change the display.
     public class BaseOptions
     {
         public bool AllowColumnMoving = true, AllowColumnResizing = true, AllowSort = true, ColumnAutoWidth = true,
@@ -53,7 +52,7 @@ namespace DevExpress.Utils
         public Font Font { get { return font; } set { font = value; if (Changed != null) Changed(); } }
         public Color BackColor { get { return back; } set { back = value; if (Changed != null) Changed(); } }
 
-        /// <summary>The font goes to the outer control (children inherit it), the color to the inner one.</summary>
+        // The font goes to the outer control (children inherit it), the color to the inner one.
         internal void ApplyTo(Control outer, Control inner)
         {
             if (font != null) outer.Font = font;
@@ -62,22 +61,23 @@ namespace DevExpress.Utils
 
         internal static ContentAlignment Align(HorzAlignment h)
         {
-            return h == HorzAlignment.Center ? ContentAlignment.MiddleCenter : h == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
+            return h == HorzAlignment.Center ? ContentAlignment.MiddleCenter
+                : h == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
         }
     }
 
-    public class FormatInfo { public string FormatString { get; set; } public FormatType FormatType { get; set; } }
+    public class FormatInfo { public string FormatString; public FormatType FormatType; }
 
     public class BaseToolTipItem { }
-    public class ToolTipItem : BaseToolTipItem { public string Text { get; set; } public int LeftIndent { get; set; } }
+    public class ToolTipItem : BaseToolTipItem { public string Text; public int LeftIndent; }
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : BaseToolTipItem { }
 
     public class SuperToolTip
     {
-        public List<BaseToolTipItem> Items { get; } = new List<BaseToolTipItem>();
+        public readonly List<BaseToolTipItem> Items = new List<BaseToolTipItem>();
 
-        /// <summary>The items as plain text, one per line (a separator gives an empty line).</summary>
+        // The items as plain text, one per line (a separator gives an empty line).
         public override string ToString()
         {
             List<string> lines = new List<string>();
@@ -87,41 +87,37 @@ namespace DevExpress.Utils
         }
     }
 
-    /// <summary>Settings of the one tooltip window the editors share.</summary>
+    // Settings of the one tooltip window the editors share.
     public class ToolTipController
     {
         static ToolTip tip;
         internal static ToolTip Tip { get { return tip ?? (tip = new ToolTip()); } }
         public int AutoPopDelay { get { return Tip.AutoPopDelay; } set { Tip.AutoPopDelay = value; } }
         public int InitialDelay { get { return Tip.InitialDelay; } set { Tip.InitialDelay = value; } }
-        public bool Rounded { get; set; }
-        public ToolTipType ToolTipType { get; set; }
+        public bool Rounded;
+        public ToolTipType ToolTipType;
     }
 
     public class DefaultToolTipController : Component
     {
         public DefaultToolTipController(IContainer container) { if (container != null) container.Add(this); }
-        public ToolTipController DefaultController { get; } = new ToolTipController();
+        public readonly ToolTipController DefaultController = new ToolTipController();
         public void SetAllowHtmlText(Control control, DefaultBoolean value) { }
     }
 
-    public class ImageCollectionStreamer { public Image[] Images; }
+    public class ImageCollectionStreamer { }
 
-    public class ImageCollectionImages : List<Image>
+    // The names of the collection's images by index (no form here shows the images themselves).
+    public class ImageCollectionImages : Dictionary<int, string>
     {
-        public readonly Dictionary<int, string> Keys = new Dictionary<int, string>();
-        public void SetKeyName(int index, string name) { Keys[index] = name; }
+        public void SetKeyName(int index, string name) { this[index] = name; }
     }
 
     public class ImageCollection : Component, ISupportInitialize
     {
         public ImageCollection(IContainer container) { if (container != null) container.Add(this); }
-        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
-        public ImageCollectionStreamer ImageStream
-        {
-            get { return new ImageCollectionStreamer { Images = Images.ToArray() }; }
-            set { Images.Clear(); if (value != null && value.Images != null) Images.AddRange(value.Images); }
-        }
+        public readonly ImageCollectionImages Images = new ImageCollectionImages();
+        public ImageCollectionStreamer ImageStream;
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -131,7 +127,7 @@ namespace DevExpress.Skins
 {
     public static class SkinManager
     {
-        /// <summary>Registered skins and the back color a form takes with each.</summary>
+        // Registered skins and the back color a form takes with each.
         internal static readonly Dictionary<string, Color> Skins = new Dictionary<string, Color>();
         internal static bool FormSkins;
         public static void EnableFormSkins() { FormSkins = true; }
@@ -173,7 +169,7 @@ namespace DevExpress.LookAndFeel
     {
         public static readonly UserLookAndFeel Default = new UserLookAndFeel();
         string skin = "";
-        public bool UseWindowsXPTheme { get; set; }
+        public bool UseWindowsXPTheme;
         public string SkinName
         {
             get { return skin; }
@@ -181,7 +177,7 @@ namespace DevExpress.LookAndFeel
         }
     }
 
-    /// <summary>Sets the skin of every form through LookAndFeel.</summary>
+    // Sets the skin of every form through LookAndFeel.
     public class DefaultLookAndFeel : Component
     {
         public DefaultLookAndFeel(IContainer container) { if (container != null) container.Add(this); }
@@ -197,14 +193,13 @@ namespace DevExpress.LookAndFeel
 namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum TabOrientation { Default, Horizontal, Vertical }
+    public enum TabOrientation { Default, Horizontal }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
     public class TabPageChangedEventArgs : EventArgs
     {
         public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; private set; }
-        public XtraTabPage Page { get; private set; }
+        public readonly XtraTabPage PrevPage, Page;
     }
 
     public class XtraTabPage : TabPage
@@ -216,7 +211,7 @@ namespace DevExpress.XtraTab
 
     public class PageAppearance { public readonly AppearanceObject Header = new AppearanceObject(); }
 
-    /// <summary>A TabControl showing the pages of TabPages whose PageVisible is set.</summary>
+    // A TabControl showing the pages of TabPages whose PageVisible is set.
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         readonly NotifyList<XtraTabPage> pages = new NotifyList<XtraTabPage>();
@@ -225,9 +220,9 @@ namespace DevExpress.XtraTab
 
         public XtraTabControl() { pages.Changed = SyncPages; }
         public new NotifyList<XtraTabPage> TabPages { get { return pages; } }
-        public PageAppearance AppearancePage { get; } = new PageAppearance();
-        public TabOrientation HeaderOrientation { get; set; }
-        public int TabPageWidth { get; set; }
+        public readonly PageAppearance AppearancePage = new PageAppearance();
+        public TabOrientation HeaderOrientation;
+        public int TabPageWidth;
         public event TabPageChangedEventHandler SelectedPageChanged;
 
         public TabHeaderLocation HeaderLocation
@@ -263,7 +258,7 @@ namespace DevExpress.XtraTab
             set { if (value >= 0 && value < pages.Count) SelectedTabPage = pages[value]; }
         }
 
-        /// <summary>Puts the visible pages on the control, keeping the selection when it stays visible.</summary>
+        // Puts the visible pages on the control, keeping the selection when it stays visible.
         internal void SyncPages()
         {
             syncing = true;

@@ -20,14 +20,11 @@ namespace DevExpress.XtraTreeList.Columns
 {
     public class TreeListColumn
     {
-        public string Caption { get; set; }
-        public string FieldName { get; set; }
-        public string Name { get; set; }
-        public int MinWidth { get; set; }
-        public int Width { get; set; }
-        public bool Visible { get; set; }
-        public int VisibleIndex { get; set; }
-        public BaseOptions OptionsColumn { get; } = new BaseOptions();
+        public string Caption, FieldName, Name;
+        public int MinWidth, Width;
+        public bool Visible;
+        public int VisibleIndex;
+        public readonly BaseOptions OptionsColumn = new BaseOptions();
     }
 }
 
@@ -38,17 +35,16 @@ namespace DevExpress.XtraTreeList
     public class NodeEventArgs : EventArgs
     {
         public NodeEventArgs(TreeListNode node) { Node = node; }
-        public TreeListNode Node { get; private set; }
+        public readonly TreeListNode Node;
     }
 
-    /// <summary>A single-column tree: each node shows the first value given to AppendNode.</summary>
+    // A single-column tree: each node shows the first value given to AppendNode.
     public class TreeList : TreeView, ISupportInitialize
     {
         public TreeList() { HideSelection = false; }
-        public List<TreeListColumn> Columns { get; } = new List<TreeListColumn>();
-        public BaseOptions OptionsBehavior { get; } = new BaseOptions();
-        public BaseOptions OptionsMenu { get; } = new BaseOptions();
-        public BaseOptions OptionsView { get; } = new BaseOptions();
+        public readonly List<TreeListColumn> Columns = new List<TreeListColumn>();
+        public readonly BaseOptions OptionsBehavior = new BaseOptions(), OptionsMenu = new BaseOptions(),
+            OptionsView = new BaseOptions();
         public ImageList SelectImageList { get { return ImageList; } set { ImageList = value; } }
         public new event NodeEventHandler AfterExpand;
         public event NodeEventHandler AfterFocusNode;

@@ -116,14 +116,15 @@ namespace Echelon.LNS.Interop
 
         /// <summary>
         /// Stands in for the LonWorks installation: points "LonWorks Path" at the LonWorks folder
-        /// beside the program when the value is missing.
+        /// beside the program when the value is missing or names no folder.
         /// </summary>
         internal static void EnsureLonWorksPath()
         {
             const string key = @"HKEY_LOCAL_MACHINE\Software\LonWorks";
             try
             {
-                if (Registry.GetValue(key, "LonWorks Path", null) == null)
+                string path = Registry.GetValue(key, "LonWorks Path", null) as string;
+                if (path == null || !Directory.Exists(path))
                     Registry.SetValue(key, "LonWorks Path", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LonWorks"));
             }
             catch

@@ -96,6 +96,12 @@ namespace Echelon.LNS.Plugin
 
     public class PluginFormBase : Form
     {
+        /// <summary>The window exists from the start, so the plug-in may BeginInvoke at once.</summary>
+        public PluginFormBase()
+        {
+            CreateHandle();
+        }
+
         public PluginObjectBase Plugin { get; internal set; }
     }
 
@@ -194,7 +200,7 @@ namespace Echelon.LNS.Plugin
         }
 
         /// <summary>Opens the object server, the named network and its first system in Lca.</summary>
-        private void OpenNetwork(string networkName)
+        public void OpenNetwork(string networkName)
         {
             if (!Lca.IsOpen)
                 Lca.Open();
@@ -237,13 +243,12 @@ namespace Echelon.LNS.Plugin
         }
 
         /// <summary>
-        /// Runs a command on an object of the network (a device or LonMark object reached through
-        /// Lca.System): shows the plug-in form and calls ActivatePlugin. The host then runs the
-        /// message loop, e.g. Application.Run(PluginForm).
+        /// Runs a command on an object of the open network (a device or LonMark object reached
+        /// through Lca.System): shows the plug-in form and calls ActivatePlugin. The host then runs
+        /// the message loop, e.g. Application.Run(PluginForm).
         /// </summary>
-        public void Activate(string networkName, object lcaObject, EnumCommandIds command)
+        public void Activate(object lcaObject, EnumCommandIds command)
         {
-            OpenNetwork(networkName);
             Actions.Clear();
             Actions.Add(new PluginAction(command, lcaObject));
             if (PluginForm != null)
