@@ -177,10 +177,13 @@ namespace DevExpress.XtraEditors
 
     public static class XtraMessageBox
     {
-        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+        /// <summary>Set by tests only: answers in place of the user (text, caption -> result).</summary>
+        public static Func<string, string, DialogResult> Responder;
+
+        public static DialogResult Show(string text) { return Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.None); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return MessageBox.Show(text, caption, buttons, icon);
+            return Responder != null ? Responder(text, caption) : MessageBox.Show(text, caption, buttons, icon);
         }
     }
 

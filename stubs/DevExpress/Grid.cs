@@ -57,6 +57,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : BaseView
     {
         int updates;
+        bool moveLast;
         public GridControl GridControl;
         public readonly List<GridColumn> Columns = new List<GridColumn>();
         public int RowHeight, ColumnPanelRowHeight;
@@ -67,9 +68,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal bool Updating { get { return updates > 0; } }
         public void BeginUpdate() { updates++; }
-        public void EndUpdate() { if (updates > 0 && --updates == 0) RefreshData(); }
+        public void EndUpdate()
+        {
+            if (updates > 0 && --updates == 0)
+            {
+                RefreshData();
+                if (moveLast) MoveLast();
+            }
+        }
         public void RefreshData() { if (GridControl != null) GridControl.Fill(); }
-        public void MoveLast() { if (GridControl != null) GridControl.MoveLast(); }
+        // Inside BeginUpdate/EndUpdate the move waits for the rows that EndUpdate shows.
+        public void MoveLast()
+        {
+            moveLast = Updating;
+            if (!moveLast && GridControl != null) GridControl.MoveLast();
+        }
         public void DeleteSelectedRows() { if (GridControl != null) GridControl.DeleteSelected(); }
 
         internal void OnCellValueChanged(int row, GridColumn column, object value)

@@ -2,6 +2,7 @@
 // part: it creates the installed plug-in by its ProgId, registers it in a network, runs
 // "Configure Device" / "Configure Object" on a device or LonMark object, and unregisters it.
 using System;
+using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -11,6 +12,7 @@ using Microsoft.Win32;
 
 static class LnsDirector
 {
+    const string ProgId = "FT6KGateCtrl.DevicePlugIn";
     const string Usage = "LnsDirector register|unregister <network>\n" +
                          "LnsDirector configure <network> <device> [<LonMark object>]";
 
@@ -22,7 +24,21 @@ static class LnsDirector
             Console.Error.WriteLine(Usage);
             return 2;
         }
-        PluginObjectBase plugin = CreatePlugin("FT6KGateCtrl.DevicePlugIn");
+        string path = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\LonWorks\Plugins\" + ProgId, "Path", null) as string;
+        if (path == null)
+            throw new InvalidOperationException("Plug-in " + ProgId + " is not installed (run it with /regplugin).");
+        // The plug-in runs in a domain of its own folder and configuration, as a COM server would.
+        if (AppDomain.CurrentDomain.FriendlyName != ProgId)
+        {
+            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(path), ConfigurationFile = path + ".config" };
+            return AppDomain.CreateDomain(ProgId, null, setup).ExecuteAssembly(Assembly.GetExecutingAssembly().Location, args);
+        }
+        return Run(args, path);
+    }
+
+    static int Run(string[] args, string path)
+    {
+        PluginObjectBase plugin = CreatePlugin(path);
         switch (args[0])
         {
             case "register":
@@ -46,19 +62,16 @@ static class LnsDirector
         return 0;
     }
 
-    /// <summary>Creates the plug-in recorded by its COM registration (/regplugin).</summary>
-    static PluginObjectBase CreatePlugin(string progId)
+    /// <summary>Creates the class of the plug-in's assembly (recorded by /regplugin) with the ProgId.</summary>
+    static PluginObjectBase CreatePlugin(string path)
     {
-        string path = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\LonWorks\Plugins\" + progId, "Path", null) as string;
-        if (path == null)
-            throw new InvalidOperationException("Plug-in " + progId + " is not installed (run it with /regplugin).");
         foreach (Type type in Assembly.LoadFrom(path).GetTypes())
         {
             ProgIdAttribute id = (ProgIdAttribute)Attribute.GetCustomAttribute(type, typeof(ProgIdAttribute));
-            if (id != null && id.Value == progId)
+            if (id != null && id.Value == ProgId)
                 return (PluginObjectBase)Activator.CreateInstance(type);
         }
-        throw new InvalidOperationException("No class with ProgId " + progId + " in " + path);
+        throw new InvalidOperationException("No class with ProgId " + ProgId + " in " + path);
     }
 
     static LcaAppDevice FindDevice(LcaSubsystems subsystems, string name)
