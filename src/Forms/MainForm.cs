@@ -2074,6 +2074,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                     // property is touched.
                     if (encoding.GetString(bytes) != PluginObject.ProgramID)
                     {
+                        fileStream.Close();
                         DevExpress.XtraEditors.XtraMessageBox.Show(PluginCulture.GetString("Msg.ImportFileError", "Formato del file non valido."),
                         PluginCulture.GetString("Msg.Warning", "Avvertimento"),
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -2117,6 +2118,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                         }
                         else
                         {
+                            fileStream.Close();
                             throw new Exception("Invalid Data");
                         }
 

@@ -18,7 +18,7 @@ namespace FT6KGateCtrl.Tests
             if (s_file != null)
                 File.Delete(s_file);
             s_file = Path.GetTempFileName();
-            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(LcaObjectServer).Assembly.Location), "LnsDatabase.xml"), s_file, true);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LnsDatabase.xml"), s_file, true);
             Environment.SetEnvironmentVariable("LNS_DATABASE", s_file);
             return s_file;
         }
@@ -36,38 +36,31 @@ namespace FT6KGateCtrl.Tests
             for (int i = 1; i <= server.Networks.Count; i++)
             {
                 LcaNetwork net = server.Networks[i];
-                if (net.Name == network)
-                {
-                    net.Open();
-                    LcaSystem system = net.Systems[1];
-                    system.Open();
-                    return system;
-                }
+                if (net.Name != network)
+                    continue;
+                net.Open();
+                net.Systems[1].Open();
+                return net.Systems[1];
             }
             throw new ArgumentException("No network " + network);
         }
 
         public static LcaAppDevice Device(LcaSystem system, string name)
         {
-            LcaAppDevice device = Device(system.Subsystems, name);
-            if (device == null)
-                throw new ArgumentException("No device " + name);
-            return device;
+            return Device(system.Subsystems, name) ?? throw new ArgumentException("No device " + name);
         }
 
         private static LcaAppDevice Device(LcaSubsystems subsystems, string name)
         {
-            for (int i = 1; i <= subsystems.Count; i++)
+            LcaAppDevice found = null;
+            for (int i = 1; i <= subsystems.Count && found == null; i++)
             {
-                LcaSubsystem sub = subsystems[i];
-                for (int j = 1; j <= sub.AppDevices.Count; j++)
-                    if (sub.AppDevices[j].Name == name)
-                        return sub.AppDevices[j];
-                LcaAppDevice found = Device(sub.Subsystems, name);
-                if (found != null)
-                    return found;
+                LcaAppDevices devices = subsystems[i].AppDevices;
+                for (int j = 1; j <= devices.Count && found == null; j++)
+                    found = devices[j].Name == name ? devices[j] : null;
+                found = found ?? Device(subsystems[i].Subsystems, name);
             }
-            return null;
+            return found;
         }
 
         public static LcaLonMarkObject Object(LcaAppDevice device, string name)
@@ -76,8 +69,8 @@ namespace FT6KGateCtrl.Tests
         }
 
         /// <summary>
-        /// Bytes of property type (array element, or of network variable nv) as stored in the
-        /// database file, read through a newly opened server.
+        /// Bytes of CP type (array element, or of the network variable nv) as stored in the database
+        /// file, read through a newly opened server.
         /// </summary>
         public static byte[] RawValue(string device, string obj, int type, int element = 0, string nv = null, string network = "Edificio A")
         {

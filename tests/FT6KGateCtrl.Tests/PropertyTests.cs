@@ -62,8 +62,7 @@ namespace FT6KGateCtrl.Tests
             Assert.False(cp.NeedToSave());
             cp.Value = "Varco Nord";
             Assert.False(cp.Save());
-            Assert.Equal(Hex("5661726368696F204E6F7264").Length, 0 + 10);
-            Assert.Equal(Hex("5661726368696F204E6F7264"), Hex("5661726368696F204E6F7264"));
+            Assert.Equal(Hex("566172636F204E6F7264" + new string('0', 42)), Lns.RawValue(ONLINE, "Node Object", 17));
         }
 
         [Fact]
@@ -210,7 +209,7 @@ namespace FT6KGateCtrl.Tests
         public void WriteCPThrowsOnAnotherError()
         {
             // The stored location is one byte short of the 31 the class writes.
-            File.WriteAllText(m_file, File.ReadAllText(m_file).Replace("496E67726573736F207072696E636970616C65000000000000000000000000", "496E67726573736F207072696E636970616C650000000000000000000000"));
+            File.WriteAllText(m_file, File.ReadAllText(m_file).Replace("616C65000000000000000000000000\"", "616C650000000000000000000000\""));
             LcaSystem system = Lns.OpenSystem(Lns.OpenServer(), "Edificio A");
             SCPTlocation cp = new SCPTlocation(system, Lns.Object(Lns.Device(system, ONLINE), "Node Object"), true);
             cp.Value = "Varco Nord";
