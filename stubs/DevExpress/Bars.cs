@@ -114,7 +114,8 @@ namespace DevExpress.XtraBars
             t.Available = visibility != BarItemVisibility.Never;
             if (t is ToolStripControlHost) ((ToolStripControlHost)t).Control.Visible = t.Available;
             // A large ribbon button is at least LargeWidth wide, and wide enough for its caption.
-            if (!t.AutoSize) t.Size = new Size(Math.Max(LargeWidth, TextRenderer.MeasureText(t.Text, t.Font).Width + 24), 70);
+            if (!t.AutoSize) t.Size = new Size(Math.Max(LargeWidth, TextRenderer.MeasureText(t.Text, t.Font).Width + 12), 70);
+            if (t.Owner != null) t.Owner.PerformLayout();
         }
 
         // Breaks a caption wider than width at the space nearest its middle.
