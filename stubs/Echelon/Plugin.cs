@@ -103,6 +103,20 @@ namespace Echelon.LNS.Plugin
         }
 
         public PluginObjectBase Plugin { get; internal set; }
+
+        /// <summary>
+        /// The plug-in object's form outlives a close, as the framework's does: the user's close
+        /// only hides it, so the plug-in's VisibleChanged handler decides what follows.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (!e.Cancel && Plugin != null && e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
+        }
     }
 
     public abstract class PluginServerBase

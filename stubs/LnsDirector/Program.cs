@@ -52,6 +52,8 @@ static class LnsDirector
                 LcaAppDevice device = FindDevice(plugin.Lca.System.Subsystems, args[2]);
                 object target = args.Length > 3 ? (object)device.Interface.LonMarkObjects.ItemByProgrammaticName(args[3]) : device;
                 plugin.Activate(target, EnumCommandIds.ConfigureDevice);
+                // The plug-in hides its form to end the session (it is not closed).
+                plugin.PluginForm.VisibleChanged += (s, e) => { if (!plugin.PluginForm.Visible) Application.ExitThread(); };
                 Application.Run(plugin.PluginForm);
                 break;
             default:
