@@ -64,11 +64,12 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             viewEntry.BeginUpdate();
 
             // The grid is bound only when at least one slot is filled; adding the first row binds
-            // it in btnAddEntry_Click.
+            // it in btnAddEntry_Click. A bound grid is refreshed, as the list was refilled in place.
             if (EntryList.Count > 0)
             {
                 gridEntry.DataSource = EntryList;
             }
+            viewEntry.RefreshData();
 
             viewEntry.EndUpdate();
 
@@ -118,6 +119,8 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             }
 
             gridEntry.DataSource = EntryList;
+            // The list is the same object, so the view is told that its rows changed.
+            viewEntry.RefreshData();
 
             viewEntry.MoveLast();
 

@@ -176,6 +176,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 this.m_Parent.cpDIConfig[this.m_id].SwitchOutput = currVal;
                 this.editSwitchOn.Text = FDPEditor.FormatSNVT(0x5f, 2, this.m_Parent.cpDIConfig[this.m_id].SwitchOutput.OnValue);
             }
+            editor.Dispose();
         }
 
         private void editSwitchOff_Click(object sender, EventArgs e)
@@ -189,6 +190,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 this.m_Parent.cpDIConfig[this.m_id].SwitchOutput = currVal;
                 this.editSwitchOff.Text = FDPEditor.FormatSNVT(0x5f, 2, this.m_Parent.cpDIConfig[this.m_id].SwitchOutput.OffValue);
             }
+            editor.Dispose();
         }
 
         private void editUserOn_Click(object sender, EventArgs e)
@@ -205,6 +207,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 this.m_Parent.cpDIConfig[this.m_id].UserOutput = currVal;
                 this.editUserOn.Text = FDPEditor.FormatSNVT(this.user_nv.SnvtId, this.user_nv.Length, this.m_Parent.cpDIConfig[this.m_id].UserOutput.OnValue);
             }
+            editor.Dispose();
         }
 
         private void editUserOff_Click(object sender, EventArgs e)
@@ -218,6 +221,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 this.m_Parent.cpDIConfig[this.m_id].UserOutput = currVal;
                 this.editUserOff.Text = FDPEditor.FormatSNVT(this.user_nv.SnvtId, this.user_nv.Length, this.m_Parent.cpDIConfig[this.m_id].UserOutput.OffValue);
             }
+            editor.Dispose();
         }
 
         protected override void Dispose(bool disposing)

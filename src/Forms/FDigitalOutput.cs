@@ -118,12 +118,13 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             }
 
             viewScene.BeginUpdate();
-            // With no scenes the grid keeps its previous data source. btnAddScene_Click binds the
-            // list on the first add.
+            // With no scenes the grid keeps its previous data source, the same list now emptied, so
+            // it is refreshed. btnAddScene_Click binds the list on the first add.
             if (SceneList.Count > 0) 
             {
                 gridScene.DataSource = SceneList;
             }
+            viewScene.RefreshData();
             
             viewScene.EndUpdate();
 
@@ -174,6 +175,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 SceneList.Add(new DOScene(1, 1, true, true, 0));
             }
             gridScene.DataSource = SceneList;
+            viewScene.RefreshData();
             viewScene.MoveLast();
             viewScene.EndUpdate();
             SceneCommit();

@@ -216,6 +216,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 // exactly what cpLogic now holds.
                 editSwitchOn.Text = FDPEditor.FormatSNVT(95, 2, m_Parent.cpLogic[m_id].SwitchOutput.TrueValue);
             }
+            fdp.Dispose();
         }
 
         private void editSwitchOff_Click(object sender, EventArgs e)
@@ -233,6 +234,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
                 editSwitchOff.Text = FDPEditor.FormatSNVT(95, 2, m_Parent.cpLogic[m_id].SwitchOutput.FalseValue);
             }
+            fdp.Dispose();
         }
 
         private void editUserOn_Click(object sender, EventArgs e)
@@ -254,6 +256,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
                 editUserOn.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, (int)user_nv.Length, m_Parent.cpLogic[m_id].UserOutput.TrueValue);
             }
+            fdp.Dispose();
         }
 
         private void editUserOff_Click(object sender, EventArgs e)
@@ -271,6 +274,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
                 editUserOff.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, (int)user_nv.Length, m_Parent.cpLogic[m_id].UserOutput.FalseValue);
             }
+            fdp.Dispose();
         }
     }
 }

@@ -1199,7 +1199,9 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
             lonMarkObj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(String.Format("Access Control[{0}]", id));
 
-            if (cpAccessConfig[id] == null || force_init)
+            // A forced init of the other objects drops these properties from cpList, so they are
+            // then created again and added back.
+            if (cpAccessConfig[id] == null || force_init || !cpList.Contains(cpAccessConfig[id]))
             {
                 cpList.Add(cpAccessConfig[id] = new UCPTaccessConfig(m_LcaSystem, lonMarkObj, true));
             }
@@ -1212,7 +1214,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             // indexed 0–49. The two objects together give 100 entries.
             for (int i = 0; i < NUM_AC_ENTRIES; i++)
             {
-                if (cpAccessEntry[id, i] == null || force_init)
+                if (cpAccessEntry[id, i] == null || force_init || !cpList.Contains(cpAccessEntry[id, i]))
                 {
                     cpList.Add(cpAccessEntry[id, i] = new UCPTaccessEntry(m_LcaSystem, lonMarkObj, i, true));
                 }
@@ -1993,12 +1995,13 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
+                FileStream fileStream = null;
                 try
                 {
                     byte[] bytes;
                     this.Cursor = Cursors.WaitCursor;
 
-                    FileStream fileStream = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write);
+                    fileStream = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write);
                     UTF8Encoding encoding = new UTF8Encoding();
 
                     //  Write the signature of the plugin to recognize the file type
@@ -2043,6 +2046,8 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 }
                 finally
                 {
+                    if (fileStream != null)
+                        fileStream.Close();
                     this.Cursor = Cursors.Default;
                     tsAction.Caption = "";
                     tsProgress.Visibility = BarItemVisibility.Never;
@@ -2060,12 +2065,13 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
         {
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
+                FileStream fileStream = null;
                 try
                 {
                     byte[] bytes = new byte[PluginObject.ProgramID.Length];
                     this.Cursor = Cursors.WaitCursor;
 
-                    FileStream fileStream = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
+                    fileStream = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
 
                     //  Check the signature of the plugin to verify if the file type is valid
                     fileStream.Read(bytes, 0, PluginObject.ProgramID.Length);
@@ -2143,6 +2149,8 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 }
                 finally
                 {
+                    if (fileStream != null)
+                        fileStream.Close();
                     this.Cursor = Cursors.Default;
                     tsAction.Caption = "";
                     tsProgress.Visibility = BarItemVisibility.Never;

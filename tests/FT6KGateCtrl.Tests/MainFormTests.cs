@@ -373,6 +373,7 @@ namespace FT6KGateCtrl.Tests
             string file = Path.Combine(Path.GetTempPath(), "MainFormTests.dat");
             File.Delete(file);
             MainForm f = Open();
+            Page<FAccessControl>(f, "btnAccessControlObj", 0);
             Click(f, "btnNodeObj");
             Status(f).Value = 90;
             FileClick(f, "btnExport", "saveFileDialog", file);
@@ -391,6 +392,10 @@ namespace FT6KGateCtrl.Tests
             Click(f, "btnSave");
             Assert.Equal(File.ReadAllBytes(file), Rows());
             File.Delete(file);
+
+            // The access-control page, opened before, is saved again after the import.
+            Cell(Get<DataGridView>(Page<FAccessControl>(f, "btnAccessControlObj", 0), "gridEntry"), 0, "Badge", 42);
+            Assert.True(Pending(f));
         }
 
         [Fact]
