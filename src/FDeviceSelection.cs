@@ -344,6 +344,7 @@ namespace FT6KGateCtrl.DevicePlugIn
                 // the same LNS session.
                 Forms.MainForm f = new Forms.MainForm(PluginObject.PluginInfo.Name, (LcaAppDevice) btnConfigure.Tag, m_system, m_server);
                 f.ShowDialog();
+                f.Dispose();
                 this.Show();
             }
         }

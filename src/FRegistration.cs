@@ -147,6 +147,7 @@ namespace FT6KGateCtrl.DevicePlugIn
 			this.Hide();
 			FDeviceSelection fSelection = new FDeviceSelection();
 			fSelection.ShowDialog();
+			fSelection.Dispose();
 			this.Close();
 		}
 
@@ -159,6 +160,7 @@ namespace FT6KGateCtrl.DevicePlugIn
 		{
 			FAbout fInfo = new FAbout();
 			fInfo.ShowDialog();
+			fInfo.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

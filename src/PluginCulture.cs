@@ -61,7 +61,8 @@ namespace FT6KGateCtrl.DevicePlugIn
 				s = m_rm.GetString(key);
 				if (s == null || s == "")
                 {
-					return def_str;
+					// A missing key goes on to the Shared lookup below.
+					throw new MissingManifestResourceException(key);
 				
                 }
 				else
@@ -80,8 +81,8 @@ namespace FT6KGateCtrl.DevicePlugIn
 				{
 					string[] divided_key = key.Split(new char[] {'.'});
 
-					// The Shared fallback runs only when the lookup above throws, not when it
-					// merely returns null or empty. The first segment is replaced, so
+					// The Shared fallback runs when the lookup above finds no text. The first
+					// segment is replaced, so
 					// "frmFeatureAdjust.cbTimeouts500" is retried as "Shared.cbTimeouts500".
 					if (divided_key.Length > 1)
 					{
@@ -203,6 +204,7 @@ namespace FT6KGateCtrl.DevicePlugIn
 
 						for (int i=0; i<my_combo.Properties.Items.Count; i++)
 							((ComboBoxEdit) c).Properties.Items.Add(GetString(key + ".[" + i.ToString() + "]", my_combo.Properties.Items[i].ToString()));
+						my_combo.Dispose();
 
 						((ComboBoxEdit) c).SelectedIndex = si;
 						TranslateSuperToolTip(((ComboBoxEdit) c).SuperTip, key);
@@ -221,7 +223,7 @@ namespace FT6KGateCtrl.DevicePlugIn
 		// MENU CONTESTUALE DI WINFORM
 		public static void TranslateMenu(Form form, ContextMenuStrip menu)
 		{
-			foreach (ToolStripMenuItem item in menu.Items)
+			foreach (ToolStripItem item in menu.Items)
 				item.Text = GetString(form.Name + "." + menu.Name + "." + item.Name, item.Text);
 		}
 

@@ -34,7 +34,7 @@ namespace FT6KGateCtrl.DevicePlugIn
                                                                   System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(3), // Version
                                                                   Feature.DeviceManager,            // DeviceManager
                                                                   Feature.ObjectManager,            // LonMark object node
-                                                                  Feature.DeviceManager);           // Network manager
+                                                                  Feature.NetworkManager);          // Network manager
 
     public static PluginInfo PluginInfo
     {
@@ -375,10 +375,10 @@ namespace FT6KGateCtrl.DevicePlugIn
           }
           frm.UpdateProgress(60); 
 
-          bfound = false;
           objectcoll = template.Interface.LonMarkObjects as ILcaLonMarkObjects;
           for (int o = 1; o <= objectcoll.Count; o++)
           {
+            bfound = false;
             obj = objectcoll[o] as ILcaLonMarkObject;
             appcoll = obj.ComponentApps as ILcaComponentApps;
             for (int i = 1; i <= appcoll.Count; i++)
@@ -468,7 +468,7 @@ namespace FT6KGateCtrl.DevicePlugIn
               }
             }
           }
-          if ((appscoll.Count == 0) && (template.AppDevices.Count == 0))
+          if (((template.ComponentApps as ILcaComponentApps).Count == 0) && (template.AppDevices.Count == 0))
             templates.Remove(template.Name);
         }
       }

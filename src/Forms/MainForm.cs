@@ -1381,6 +1381,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             //  Show the Plugin information form
             FAbout infoForm = new FAbout();
             infoForm.ShowDialog();
+            infoForm.Dispose();
         }
 
         private void btnClose_ItemClick(object sender, ItemClickEventArgs e)

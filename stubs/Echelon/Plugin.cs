@@ -32,7 +32,8 @@ namespace Echelon.LNS.Plugin
     public enum Feature
     {
         DeviceManager,
-        ObjectManager
+        ObjectManager,
+        NetworkManager
     }
 
     public class PluginException : Exception

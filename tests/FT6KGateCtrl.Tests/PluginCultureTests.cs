@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using FT6KGateCtrl.DevicePlugIn;
 using FT6KGateCtrl.DevicePlugIn.Forms;
 using Xunit;
@@ -23,9 +24,18 @@ namespace FT6KGateCtrl.Tests
                 PluginCulture.Translate(form);
                 Assert.Equal("Opzioni", form.Text);
                 Assert.Equal("Errore PlugIn", PluginCulture.GetString("Msg.PluginError", "?"));
-                // A key no table holds gives the default text.
+                // A key no table holds gives the default text, unless its Shared form is there.
                 Assert.Equal("default", PluginCulture.GetString("Msg.NoSuchKey", "default"));
+                Assert.Equal("Configurazione", PluginCulture.GetString("FOptions.ToolTipTitle", "?"));
                 form.Dispose();
+
+                // A separator in a context menu does not stop the items after it.
+                PluginCulture.SetLanguage(PluginCulture.EN);
+                ContextMenuStrip menu = new ContextMenuStrip { Name = "cmTreeView" };
+                menu.Items.Add(new ToolStripSeparator());
+                menu.Items.Add(new ToolStripMenuItem { Name = "miUpdateTree", Text = "Aggiorna" });
+                PluginCulture.TranslateMenu(new Form { Name = "FDeviceSelection" }, menu);
+                Assert.Equal("Refresh device list", menu.Items[1].Text);
             }
             finally
             {
