@@ -34,8 +34,8 @@ namespace FT6KGateCtrl.DevicePlugIn
             }
 
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
-            // Unused trailing zero bytes decode as NUL characters and stay in the string.
-            m_value = encoding.GetString(ba);
+            // Unused trailing zero bytes are not part of the text.
+            m_value = encoding.GetString(ba).TrimEnd('\0');
 
             m_initialized = true;
         }
@@ -70,9 +70,8 @@ namespace FT6KGateCtrl.DevicePlugIn
             {
                 if (String.Compare(m_value, value) != 0)
                 {
-                    // Longer values are dropped silently; the check counts characters, not UTF-8
-                    // bytes, so multibyte text can still overflow the buffer.
-                    if(value.Length < m_cp_lenght) {
+                    // Longer values are dropped silently; the check counts UTF-8 bytes, as stored.
+                    if(new System.Text.UTF8Encoding().GetByteCount(value) < m_cp_lenght) {
                         m_value = value;
                         m_save = true;
                     }

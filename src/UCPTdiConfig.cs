@@ -242,7 +242,8 @@ namespace FT6KGateCtrl.DevicePlugIn
         }
          public SwitchOut SwitchOutput
         {
-            get { return m_SwitchOutput; }
+            // The arrays are copied, so an edit made in them shows as a change when it is set back.
+            get { SwitchOut v = m_SwitchOutput; v.OnValue = (byte[])v.OnValue.Clone(); v.OffValue = (byte[])v.OffValue.Clone(); return v; }
             set 
             {
                 // Compare returns true when the values differ, so assignment and marking only
@@ -256,7 +257,8 @@ namespace FT6KGateCtrl.DevicePlugIn
         }
          public UserOut UserOutput
         {
-            get { return m_UserOutput; }
+            // The arrays are copied, so an edit made in them shows as a change when it is set back.
+            get { UserOut v = m_UserOutput; v.OnValue = (byte[])v.OnValue.Clone(); v.OffValue = (byte[])v.OffValue.Clone(); return v; }
             set 
             {
                 if (m_UserOutput.Compare(value) == true )

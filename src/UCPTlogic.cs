@@ -318,7 +318,8 @@ namespace FT6KGateCtrl.DevicePlugIn
         }
          public SwitchOut SwitchOutput
         {
-            get { return m_SwitchOutput; }
+            // The arrays are copied, so an edit made in them shows as a change when it is set back.
+            get { SwitchOut v = m_SwitchOutput; v.TrueValue = (byte[])v.TrueValue.Clone(); v.FalseValue = (byte[])v.FalseValue.Clone(); return v; }
             set 
             {
                 // Compare returns true when the values differ, so only a real change is stored and
@@ -332,7 +333,8 @@ namespace FT6KGateCtrl.DevicePlugIn
         }
          public UserOut UserOutput
         {
-            get { return m_UserOutput; }
+            // The arrays are copied, so an edit made in them shows as a change when it is set back.
+            get { UserOut v = m_UserOutput; v.TrueValue = (byte[])v.TrueValue.Clone(); v.FalseValue = (byte[])v.FalseValue.Clone(); return v; }
             set 
             {
                 if (m_UserOutput.Compare(value) == true )

@@ -57,8 +57,10 @@ namespace FT6KGateCtrl.Tests
         public void LocationIgnoresTooLongTextAndPadsWithZeros()
         {
             SCPTlocation cp = new SCPTlocation(m_system, Obj("Node Object"), true);
-            Assert.Equal("Ingresso principale" + new string('\0', 12), cp.Value);
+            Assert.Equal("Ingresso principale", cp.Value);
             cp.Value = new string('x', 31);
+            Assert.False(cp.NeedToSave());
+            cp.Value = "Però è già lì, più giù così è";
             Assert.False(cp.NeedToSave());
             cp.Value = "Varco Nord";
             Assert.False(cp.Save());
@@ -124,6 +126,12 @@ namespace FT6KGateCtrl.Tests
             cp.SwitchOutput = new UCPTdiConfig.SwitchOut { Function = 1, OnValue = new byte[] { 0x64, 0x01 }, OffValue = new byte[2] };
             Assert.False(cp.Save());
             Assert.Equal(Hex("00 FFFF 012C 01 6401 0000 FF 00 C8010000 00000000 00000000000000000000"), Lns.RawValue(ONLINE, "DI[0]", 3));
+
+            // An output edited in the arrays it was read with is a change too.
+            UCPTdiConfig.UserOut user = cp.UserOutput;
+            user.OffValue[0] = 0x07;
+            cp.UserOutput = user;
+            Assert.True(cp.NeedToSave());
         }
 
         [Fact]
@@ -165,6 +173,11 @@ namespace FT6KGateCtrl.Tests
             cp.SwitchOutput = new UCPTlogic.SwitchOut { TrueValue = new byte[] { 0xC8, 0x01 }, FalseValue = new byte[] { 0xC8, 0x00 } };
             Assert.False(cp.Save());
             Assert.Equal(Hex("00 00 01 00 00 81 00 01 0000 0003 C801 C800 C8010000 00000000 00000000000000000000"), Lns.RawValue(ONLINE, "Logic[0]", 6));
+
+            UCPTlogic.SwitchOut sw = cp.SwitchOutput;
+            sw.FalseValue[1] = 0x01;
+            cp.SwitchOutput = sw;
+            Assert.True(cp.NeedToSave());
         }
 
         [Fact]
