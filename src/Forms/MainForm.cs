@@ -2037,6 +2037,10 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
                     fileStream.Close();
 
+                    // The access-control page may still be shown: its properties, dropped by the
+                    // forced init and left out of the file, are added back.
+                    for (int i = 0; i < NUM_AC; i++)
+                        if (cpAccessConfig[i] != null) LoadAccessControlCP(i, false);
                 }
                 catch (Exception exc)
                 {

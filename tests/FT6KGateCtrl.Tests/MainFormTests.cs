@@ -373,13 +373,17 @@ namespace FT6KGateCtrl.Tests
             string file = Path.Combine(Path.GetTempPath(), "MainFormTests.dat");
             File.Delete(file);
             MainForm f = Open();
-            Page<FAccessControl>(f, "btnAccessControlObj", 0);
             Click(f, "btnNodeObj");
             Status(f).Value = 90;
+            DataGridView badges = Get<DataGridView>(Page<FAccessControl>(f, "btnAccessControlObj", 0), "gridEntry");
             FileClick(f, "btnExport", "saveFileDialog", file);
             Assert.StartsWith("Prima di esportare i dati", m_msgs.Single());
             Assert.Equal(Rows(), File.ReadAllBytes(file));
             Assert.Equal(new byte[] { 0x03, 0x84 }, StatusRaw());
+            // The access-control page, still shown, is saved after the export.
+            Cell(badges, 0, "Badge", 42);
+            Assert.True(Pending(f));
+            Click(f, "btnSave");
 
             Click(f, "btnNodeObj");
             Status(f).Value = 120;
@@ -393,8 +397,8 @@ namespace FT6KGateCtrl.Tests
             Assert.Equal(File.ReadAllBytes(file), Rows());
             File.Delete(file);
 
-            // The access-control page, opened before, is saved again after the import.
-            Cell(Get<DataGridView>(Page<FAccessControl>(f, "btnAccessControlObj", 0), "gridEntry"), 0, "Badge", 42);
+            // And again after the import.
+            Cell(Get<DataGridView>(Page<FAccessControl>(f, "btnAccessControlObj", 0), "gridEntry"), 0, "Badge", 43);
             Assert.True(Pending(f));
         }
 
