@@ -14,8 +14,7 @@ namespace FT6KGateCtrl.DevicePlugIn
     public class UCPTaccessConfig : CP      
     {
         /// <summary>
-        /// The timeout is stored as tenths, so this value is used as the scale factor 10 as well as
-        /// the count of reserved bytes.
+        /// Number of reserved (RFU) bytes at the end of the block.
         /// </summary>
         const int NUM_RFU = 10;
         
@@ -48,7 +47,7 @@ namespace FT6KGateCtrl.DevicePlugIn
             this.m_IdMode           = ba[0];           
             // The timeout is a big-endian 16-bit count of tenths. For example, bytes 0x00 0x96
             // give 150, and 150 / 10 = 15.0.
-            this.m_BadgePinTimeout  = Convert.ToDecimal((ba[1] * 256) + ba[2])    / NUM_RFU;
+            this.m_BadgePinTimeout  = Convert.ToDecimal((ba[1] * 256) + ba[2])    / 10;
             // Any nonzero byte reads as true. Save writes each flag back as exactly 1 or 0.
             this.m_UseReader_1      = Convert.ToBoolean(ba[3]);
             this.m_UseReader_2      = Convert.ToBoolean(ba[4]);
@@ -67,8 +66,8 @@ namespace FT6KGateCtrl.DevicePlugIn
                 byte[] ba = (byte[])new byte[m_cp_lenght];
                 ba[0]     = this.m_IdMode;                  
                 // The setter clamps to 0..6553.5, so value * 10 stays within 16 bits.
-                ba[1]     = (byte)((m_BadgePinTimeout  *NUM_RFU)/256);
-                ba[2]     = (byte)((m_BadgePinTimeout  *NUM_RFU)% 256);
+                ba[1]     = (byte)((m_BadgePinTimeout  *10)/256);
+                ba[2]     = (byte)((m_BadgePinTimeout  *10)% 256);
                 ba[3]     = System.Convert.ToByte(m_UseReader_1 ? 1 : 0);
                 ba[4]     = System.Convert.ToByte(m_UseReader_2 ? 1 : 0);
                 for (int index = 0; index < NUM_RFU; index++)

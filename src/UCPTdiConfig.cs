@@ -16,8 +16,7 @@ namespace FT6KGateCtrl.DevicePlugIn
     public class UCPTdiConfig : CP      
     {
         /// <summary>
-        /// The delay fields in the block are stored as whole tenths, so this value is used as the
-        /// scale factor for delays as well as the count of reserved bytes.
+        /// Number of reserved (RFU) bytes at the end of the block.
         /// </summary>
         const int NUM_RFU = 10;
         public const int USER_SIZE = 4;
@@ -127,8 +126,8 @@ namespace FT6KGateCtrl.DevicePlugIn
             this.m_DIType           = ba[0];
             // Delays are big-endian 16-bit counts of tenths. For example, bytes 0x01 0x2C give
             // 300, and 300 / 10 = 30.0.
-            this.m_OnDelay          = Convert.ToDecimal((ba[1] * 256) + ba[2]) / NUM_RFU;
-            this.m_OffDelay         = Convert.ToDecimal((ba[3] * 256) + ba[4]) / NUM_RFU;
+            this.m_OnDelay          = Convert.ToDecimal((ba[1] * 256) + ba[2]) / 10;
+            this.m_OffDelay         = Convert.ToDecimal((ba[3] * 256) + ba[4]) / 10;
             this.m_SwitchOutput.Function = ba[5];
             for (int index = 0; index < SWITCH_SIZE; index++)
             {
@@ -163,10 +162,10 @@ namespace FT6KGateCtrl.DevicePlugIn
                 // This reverses the load scaling. For example, 30.0 * 10 = 300 gives a high byte
                 // of 1 and a low byte of 44. The clamp in the setters keeps the scaled value
                 // within 0..65535.
-                ba[1] = (byte)((m_OnDelay  *NUM_RFU) / 256 );
-                ba[2] = (byte)((m_OnDelay  *NUM_RFU) % 256 );
-                ba[3] = (byte)((m_OffDelay *NUM_RFU) / 256);
-                ba[4] = (byte)((m_OffDelay *NUM_RFU) % 256);
+                ba[1] = (byte)((m_OnDelay  *10) / 256 );
+                ba[2] = (byte)((m_OnDelay  *10) % 256 );
+                ba[3] = (byte)((m_OffDelay *10) / 256);
+                ba[4] = (byte)((m_OffDelay *10) % 256);
                 ba[5] = this.m_SwitchOutput.Function;
                 for (int index = 0; index < SWITCH_SIZE; index++)
                 {

@@ -12,8 +12,7 @@ namespace FT6KGateCtrl.DevicePlugIn
     public class UCPTdoConfig : CP
     {
         /// <summary>
-        /// The block holds its delays as tenths, so this value is used as the scale factor 10 as
-        /// well as the count of reserved bytes.
+        /// Number of reserved (RFU) bytes at the end of the block.
         /// </summary>
         const int NUM_RFU = 10;
         
@@ -46,9 +45,9 @@ namespace FT6KGateCtrl.DevicePlugIn
             this.m_DefState                 = ba[0];
             // The three delays are big-endian 16-bit counts of tenths. For example, bytes 0x00
             // 0x32 give 50, and 50 / 10 = 5.0.
-            this.m_OnDelay                  = Convert.ToDecimal((ba[1] * 256) + ba[2]) /NUM_RFU;
-            this.m_OffDelay                 = Convert.ToDecimal((ba[3] * 256) + ba[4]) /NUM_RFU;
-            this.m_AutoOffDelay             = Convert.ToDecimal((ba[5] * 256) + ba[6]) /NUM_RFU;
+            this.m_OnDelay                  = Convert.ToDecimal((ba[1] * 256) + ba[2]) /10;
+            this.m_OffDelay                 = Convert.ToDecimal((ba[3] * 256) + ba[4]) /10;
+            this.m_AutoOffDelay             = Convert.ToDecimal((ba[5] * 256) + ba[6]) /10;
             // Any nonzero byte reads as true. Save writes the flag back as exactly 1 or 0.
             this.m_RestartAutoOffDelay      = Convert.ToBoolean(ba[7]);
             this.m_OverrideRestoreMode      = ba[8];
@@ -68,12 +67,12 @@ namespace FT6KGateCtrl.DevicePlugIn
                 byte[] ba                   = (byte[])new byte[m_cp_lenght];
                 ba[0]                       = this.m_DefState;
                 // The setters clamp to 0..6553.5, so value * 10 stays within 16 bits.
-                ba[1]                       = (byte)((m_OnDelay  *NUM_RFU) / 256 );
-                ba[2]                       = (byte)((m_OnDelay  *NUM_RFU) % 256 );
-                ba[3]                       = (byte)((m_OffDelay *NUM_RFU) / 256);
-                ba[4]                       = (byte)((m_OffDelay *NUM_RFU) % 256);
-                ba[5]                       = (byte)((m_AutoOffDelay  *NUM_RFU) / 256 );
-                ba[6]                       = (byte)((m_AutoOffDelay  *NUM_RFU) % 256 );
+                ba[1]                       = (byte)((m_OnDelay  *10) / 256 );
+                ba[2]                       = (byte)((m_OnDelay  *10) % 256 );
+                ba[3]                       = (byte)((m_OffDelay *10) / 256);
+                ba[4]                       = (byte)((m_OffDelay *10) % 256);
+                ba[5]                       = (byte)((m_AutoOffDelay  *10) / 256 );
+                ba[6]                       = (byte)((m_AutoOffDelay  *10) % 256 );
                 ba[7]                       = System.Convert.ToByte((m_RestartAutoOffDelay) ? 1 : 0);
                 ba[8]                       = this.m_OverrideRestoreMode;
                 for (int i = 0; i < NUM_RFU; i++)

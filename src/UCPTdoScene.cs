@@ -50,9 +50,6 @@ namespace FT6KGateCtrl.DevicePlugIn
             }
         }
 
-        /// <summary>
-        /// This count also serves as the delay scale of 10 in Load and Save.
-        /// </summary>
         public const int NUM_SCENE = 10;    // Number of Scene stations in this plugin
 
         private Scene[] m_Scene = new Scene[NUM_SCENE];       
@@ -92,7 +89,7 @@ namespace FT6KGateCtrl.DevicePlugIn
                 this.m_Scene[index].SceneNr = ba[index * 6 + 2];
                 this.m_Scene[index].OutputState = ba[index * 6 + 3];
                 // For example, bytes 0x00 0x64 give 100, and 100 / 10 = 10.0.
-                this.m_Scene[index].Delay = Convert.ToDecimal((ba[index * 6 + 4] * 256) + ba[index * 6 + 5]) / NUM_SCENE;
+                this.m_Scene[index].Delay = Convert.ToDecimal((ba[index * 6 + 4] * 256) + ba[index * 6 + 5]) / 10;
             }
             m_initialized = true;
         }
@@ -111,8 +108,8 @@ namespace FT6KGateCtrl.DevicePlugIn
                     ba[index * 6 + 3] = this.m_Scene[index].OutputState;
                     // Delay has no clamp here, so the caller must keep it within 0..6553.5 to fit
                     // 16 bits.
-                    ba[index * 6 + 4] = (byte)((this.m_Scene[index].Delay * NUM_SCENE) / 256);
-                    ba[index * 6 + 5] = (byte)((this.m_Scene[index].Delay * NUM_SCENE) % 256);
+                    ba[index * 6 + 4] = (byte)((this.m_Scene[index].Delay * 10) / 256);
+                    ba[index * 6 + 5] = (byte)((this.m_Scene[index].Delay * 10) % 256);
                 }
                
                 return WriteCP(ba);

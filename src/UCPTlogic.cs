@@ -15,8 +15,7 @@ namespace FT6KGateCtrl.DevicePlugIn
     public class UCPTlogic : CP      
     {
         /// <summary>
-        /// The block holds its delays as tenths, so this value is used as the scale factor 10 as
-        /// well as the count of reserved bytes.
+        /// Number of reserved (RFU) bytes at the end of the block.
         /// </summary>
         const int NUM_RFU = 10;
         public const int SWITCH_SIZE = 2;
@@ -118,8 +117,8 @@ namespace FT6KGateCtrl.DevicePlugIn
             this.m_AlwaysUpdate     = Convert.ToBoolean(ba[7]);
             // The delays are big-endian 16-bit counts of tenths. For example, bytes 0x03 0xE8 give
             // 1000, and 1000 / 10 = 100.0.
-            this.m_OnDelay          = Convert.ToDecimal((ba[8] * 256) + ba[9])     / NUM_RFU    ;
-            this.m_OffDelay         = Convert.ToDecimal((ba[10] * 256) + ba[11])   / NUM_RFU   ;
+            this.m_OnDelay          = Convert.ToDecimal((ba[8] * 256) + ba[9])     / 10    ;
+            this.m_OffDelay         = Convert.ToDecimal((ba[10] * 256) + ba[11])   / 10   ;
             
             for (int index = 0; index < SWITCH_SIZE; index++)
             {
@@ -154,10 +153,10 @@ namespace FT6KGateCtrl.DevicePlugIn
                 ba[6]  = this.m_InvertDO;
                 ba[7]  = System.Convert.ToByte(m_AlwaysUpdate ? 1 : 0);
                 // The setters clamp to 0..6553.5, so value * 10 stays within 16 bits.
-                ba[8]  = (byte)((m_OnDelay  *NUM_RFU) / 256 );
-                ba[9]  = (byte)((m_OnDelay  *NUM_RFU) % 256 );
-                ba[10] = (byte)((this.m_OffDelay *NUM_RFU) / 256);
-                ba[11] = (byte)((this.m_OffDelay *NUM_RFU) % 256);
+                ba[8]  = (byte)((m_OnDelay  *10) / 256 );
+                ba[9]  = (byte)((m_OnDelay  *10) % 256 );
+                ba[10] = (byte)((this.m_OffDelay *10) / 256);
+                ba[11] = (byte)((this.m_OffDelay *10) % 256);
                 for (int index = 0; index < SWITCH_SIZE; index++)
                 {
                     ba[12 + index]  = this.m_SwitchOutput.TrueValue[index];

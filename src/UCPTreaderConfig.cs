@@ -11,8 +11,7 @@ namespace FT6KGateCtrl.DevicePlugIn
     public class UCPTreaderConfig : CP
     {
         /// <summary>
-        /// Used both as the reserved-byte count and, separately, as the divisor 10 and byte offset
-        /// 10 below; changing it changes all three.
+        /// Number of reserved (RFU) bytes at the end of the block.
         /// </summary>
         const int NUM_RFU = 10;
 
@@ -61,11 +60,10 @@ namespace FT6KGateCtrl.DevicePlugIn
             m_KbFunction = ba[4];
             m_KbAltFunction = ba[5];
             // Timings are big-endian tenths: 0x00,0x64 = 100 gives 10.0.
-            m_KbTimeout = (decimal)(256 * ba[6] + ba[7]) / NUM_RFU;
-            m_FbTimeout = (decimal)(256 * ba[8] + ba[9]) / NUM_RFU;
-            // ba[NUM_RFU] is byte 10, the high byte of the input-on delay.
-            m_InputOnDelay = (decimal)(256 * ba[NUM_RFU] + ba[11]) / NUM_RFU;
-            m_InputOffDelay = (decimal)(256 * ba[12] + ba[13]) / NUM_RFU;
+            m_KbTimeout = (decimal)(256 * ba[6] + ba[7]) / 10;
+            m_FbTimeout = (decimal)(256 * ba[8] + ba[9]) / 10;
+            m_InputOnDelay = (decimal)(256 * ba[10] + ba[11]) / 10;
+            m_InputOffDelay = (decimal)(256 * ba[12] + ba[13]) / 10;
             // Any nonzero byte reads as inverted.
             m_InputInverted = Convert.ToBoolean(ba[14]);
             // Bytes 15..24 are kept and written back unchanged.
@@ -90,15 +88,14 @@ namespace FT6KGateCtrl.DevicePlugIn
                 ba[4] = m_KbFunction;
                 ba[5] = m_KbAltFunction;
                 // 10.0 becomes 100, split into 0x00 and 0x64.
-                ba[6] = (byte)(m_KbTimeout * NUM_RFU / 256);
-                ba[7] = (byte)(m_KbTimeout * NUM_RFU % 256);
-                ba[8] = (byte)(m_FbTimeout * NUM_RFU / 256);
-                ba[9] = (byte)(m_FbTimeout * NUM_RFU % 256);
-                // Byte 10 again, by way of NUM_RFU.
-                ba[NUM_RFU] = (byte)(m_InputOnDelay * NUM_RFU / 256);
-                ba[11] = (byte)(m_InputOnDelay * NUM_RFU % 256);
-                ba[12] = (byte)(m_InputOffDelay * NUM_RFU / 256);
-                ba[13] = (byte)(m_InputOffDelay * NUM_RFU % 256);
+                ba[6] = (byte)(m_KbTimeout * 10 / 256);
+                ba[7] = (byte)(m_KbTimeout * 10 % 256);
+                ba[8] = (byte)(m_FbTimeout * 10 / 256);
+                ba[9] = (byte)(m_FbTimeout * 10 % 256);
+                ba[10] = (byte)(m_InputOnDelay * 10 / 256);
+                ba[11] = (byte)(m_InputOnDelay * 10 % 256);
+                ba[12] = (byte)(m_InputOffDelay * 10 / 256);
+                ba[13] = (byte)(m_InputOffDelay * 10 % 256);
                 // Normalised to 0 or 1 on write.
                 ba[14] = (byte)(this.InputInverted ? 1 : 0);
                 for (int i = 0; i < NUM_RFU; i++)

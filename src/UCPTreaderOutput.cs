@@ -11,7 +11,7 @@ namespace FT6KGateCtrl.DevicePlugIn
     public class UCPTreaderOutput : CP
     { 
         /// <summary>
-        /// Also used as the tenths divisor and as byte offset 10, as in UCPTreaderConfig.
+        /// Number of reserved (RFU) bytes at the end of the block.
         /// </summary>
         const int NUM_RFU = 10;
 
@@ -55,25 +55,25 @@ namespace FT6KGateCtrl.DevicePlugIn
 
             m_OnActiveCmd.State = ba[1];
             // Durations are big-endian tenths: 0x01,0xF4 = 500 gives 50.0.
-            m_OnActiveCmd.Duration = (decimal)(256 * ba[2] + ba[3]) / NUM_RFU;
+            m_OnActiveCmd.Duration = (decimal)(256 * ba[2] + ba[3]) / 10;
             m_OnActiveCmd.Lock = Convert.ToBoolean(ba[4]);
 
             m_OnNotActiveCmd.State = ba[5];
-            m_OnNotActiveCmd.Duration = (decimal)(256 * ba[6] + ba[7]) / NUM_RFU;
+            m_OnNotActiveCmd.Duration = (decimal)(256 * ba[6] + ba[7]) / 10;
             m_OnNotActiveCmd.Lock = Convert.ToBoolean(ba[8]);
 
             m_OnPositiveFb.State = ba[9];
-            m_OnPositiveFb.Duration = (decimal)(256 * ba[NUM_RFU] + ba[11]) / NUM_RFU;
+            m_OnPositiveFb.Duration = (decimal)(256 * ba[10] + ba[11]) / 10;
 
             m_OnNegativeFb.State = ba[12];
-            m_OnNegativeFb.Duration = (decimal)(256 * ba[13] + ba[14]) / NUM_RFU;
+            m_OnNegativeFb.Duration = (decimal)(256 * ba[13] + ba[14]) / 10;
 
             // On the wire the disable command comes before enable, unlike the field order.
             m_OnDisable.State = ba[15];
-            m_OnDisable.Duration = (decimal)(256 * ba[16] + ba[17]) / NUM_RFU;
+            m_OnDisable.Duration = (decimal)(256 * ba[16] + ba[17]) / 10;
 
             m_OnEnable.State = ba[18];
-            m_OnEnable.Duration = (decimal)(256 * ba[19] + ba[20]) / NUM_RFU;
+            m_OnEnable.Duration = (decimal)(256 * ba[19] + ba[20]) / 10;
 
             // Bytes 21..30 are preserved for writing back.
             for (int i = 0; i < NUM_RFU; i++)
@@ -94,31 +94,31 @@ namespace FT6KGateCtrl.DevicePlugIn
 
                 ba[1] = m_OnActiveCmd.State;
                 // Durations are not clamped here, so a value over 6553.5 wraps when cast to bytes.
-                ba[2] = (byte)(m_OnActiveCmd.Duration * NUM_RFU / 256);
-                ba[3] = (byte)(m_OnActiveCmd.Duration * NUM_RFU % 256);
+                ba[2] = (byte)(m_OnActiveCmd.Duration * 10 / 256);
+                ba[3] = (byte)(m_OnActiveCmd.Duration * 10 % 256);
                 ba[4] = (byte)(m_OnActiveCmd.Lock ? 1 : 0);
 
                 ba[5] = m_OnNotActiveCmd.State;
-                ba[6] = (byte)(m_OnNotActiveCmd.Duration * NUM_RFU / 256);
-                ba[7] = (byte)(m_OnNotActiveCmd.Duration * NUM_RFU % 256);
+                ba[6] = (byte)(m_OnNotActiveCmd.Duration * 10 / 256);
+                ba[7] = (byte)(m_OnNotActiveCmd.Duration * 10 % 256);
                 ba[8] = (byte)(m_OnNotActiveCmd.Lock ? 1 : 0);
 
                 ba[9] = m_OnPositiveFb.State;
-                ba[NUM_RFU] = (byte)(m_OnPositiveFb.Duration * NUM_RFU / 256);
-                ba[11] = (byte)(m_OnPositiveFb.Duration * NUM_RFU % 256);
+                ba[10] = (byte)(m_OnPositiveFb.Duration * 10 / 256);
+                ba[11] = (byte)(m_OnPositiveFb.Duration * 10 % 256);
 
                 ba[12] = m_OnNegativeFb.State;
-                ba[13] = (byte)(m_OnNegativeFb.Duration * NUM_RFU / 256);
-                ba[14] = (byte)(m_OnNegativeFb.Duration * NUM_RFU % 256);
+                ba[13] = (byte)(m_OnNegativeFb.Duration * 10 / 256);
+                ba[14] = (byte)(m_OnNegativeFb.Duration * 10 % 256);
 
                 // Keep disable at 15..17 and enable at 18..20 to match Load.
                 ba[15] = m_OnDisable.State;
-                ba[16] = (byte)(m_OnDisable.Duration * NUM_RFU / 256);
-                ba[17] = (byte)(m_OnDisable.Duration * NUM_RFU % 256);
+                ba[16] = (byte)(m_OnDisable.Duration * 10 / 256);
+                ba[17] = (byte)(m_OnDisable.Duration * 10 % 256);
 
                 ba[18] = m_OnEnable.State;
-                ba[19] = (byte)(m_OnEnable.Duration * NUM_RFU / 256);
-                ba[20] = (byte)(m_OnEnable.Duration * NUM_RFU % 256);
+                ba[19] = (byte)(m_OnEnable.Duration * 10 / 256);
+                ba[20] = (byte)(m_OnEnable.Duration * 10 % 256);
 
                 for (int i = 0; i < NUM_RFU; i++)
                 {
