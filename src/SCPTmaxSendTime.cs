@@ -79,9 +79,9 @@ namespace FT6KGateCtrl.DevicePlugIn
             {
                 if (m_value != value)
                 {
-                    if (value > (decimal)6553.5)
+                    if (value > 6553.5m)
                     {
-                        m_value = (decimal)6553.5;
+                        m_value = 6553.5m;
                     }
                     else if (value < 0)
                     {

@@ -63,7 +63,7 @@ namespace FT6KGateCtrl.DevicePlugIn
         {
             if (m_save == true)
             {
-                byte[] ba    = (byte[])new byte[m_cp_lenght];
+                byte[] ba    = new byte[m_cp_lenght];
                 ba[0]        = (byte)((this.m_Badge >> 24) & 0xff);
                 ba[1]        = (byte)((this.m_Badge >> 16) & 0xff);
                 ba[2]        = (byte)((this.m_Badge >> 8 ) & 0xff);

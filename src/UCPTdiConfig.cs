@@ -157,7 +157,7 @@ namespace FT6KGateCtrl.DevicePlugIn
             // changed.
             if (m_save == true)
             {
-                byte[] ba = (byte[])new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_lenght];
                 ba[0] = this.m_DIType;
                 // This reverses the load scaling. For example, 30.0 * 10 = 300 gives a high byte
                 // of 1 and a low byte of 44. The clamp in the setters keeps the scaled value

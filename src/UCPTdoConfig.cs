@@ -64,7 +64,7 @@ namespace FT6KGateCtrl.DevicePlugIn
         {
             if (m_save == true)
             {
-                byte[] ba                   = (byte[])new byte[m_cp_lenght];
+                byte[] ba                   = new byte[m_cp_lenght];
                 ba[0]                       = this.m_DefState;
                 // The setters clamp to 0..6553.5, so value * 10 stays within 16 bits.
                 ba[1]                       = (byte)((m_OnDelay  *10) / 256 );

@@ -99,7 +99,7 @@ namespace FT6KGateCtrl.DevicePlugIn
         {
             if (m_save == true)
             {
-                byte[] ba = (byte[])new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_lenght];
                 for (int index = 0; index < NUM_SCENE; index++)
                 {
                     ba[index * 6 + 0] = (byte)((this.m_Scene[index].LearnEnabled == true) ? 1 : 0);

@@ -143,7 +143,7 @@ namespace FT6KGateCtrl.DevicePlugIn
         {
             if (m_save == true)
             {
-                byte[] ba = (byte[])new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_lenght];
                 ba[0]  = this.m_Function;
                 ba[1]  = this.m_LogicInputMask;
                 ba[2]  = this.m_DIMask;

@@ -217,9 +217,9 @@ namespace FT6KGateCtrl.DevicePlugIn
             {
                 if (m_KbTimeout != value)
                 {
-                    if (value > (decimal)6553.5)
+                    if (value > 6553.5m)
                     {
-                        m_KbTimeout = (decimal)6553.5;
+                        m_KbTimeout = 6553.5m;
                     }
                     else if (value < 0)
                     {
@@ -245,9 +245,9 @@ namespace FT6KGateCtrl.DevicePlugIn
             {
                 if (m_FbTimeout != value)
                 {
-                    if (value > (decimal)6553.5)
+                    if (value > 6553.5m)
                     {
-                        m_FbTimeout = (decimal)6553.5;
+                        m_FbTimeout = 6553.5m;
                     }
                     else if (value < 0)
                     {
@@ -273,9 +273,9 @@ namespace FT6KGateCtrl.DevicePlugIn
             {
                 if (m_InputOnDelay != value)
                 {
-                    if (value > (decimal)6553.5)
+                    if (value > 6553.5m)
                     {
-                        m_InputOnDelay = (decimal)6553.5;
+                        m_InputOnDelay = 6553.5m;
                     }
                     else if (value < 0)
                     {
@@ -301,9 +301,9 @@ namespace FT6KGateCtrl.DevicePlugIn
             {
                 if (m_InputOffDelay != value)
                 {
-                    if (value > (decimal)6553.5)
+                    if (value > 6553.5m)
                     {
-                        m_InputOffDelay = (decimal)6553.5;
+                        m_InputOffDelay = 6553.5m;
                     }
                     else if (value < 0)
                     {

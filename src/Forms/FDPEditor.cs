@@ -41,8 +41,8 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
         public FDPEditor(int snvtType, int size, byte[] value)
         {
             InitializeComponent();
-            PluginCulture.Translate((Form)this);
-            PluginCulture.TranslateMenu((Form)this, barManager);
+            PluginCulture.Translate(this);
+            PluginCulture.TranslateMenu(this, barManager);
 
             m_SNVTType = (SNVTType)snvtType;
             m_DPSize = size;
