@@ -27,7 +27,7 @@ namespace FT6KGateCtrl.DevicePlugIn
     /// </summary>
     private static readonly PluginInfo _PluginInfo = new PluginInfo(PLUGIN_REGISTRY_NAME, // PlugIn Registry Name
                                                                   PLUGIN_DESC,      // PlugIn Description
-                                                                  "3.23",           // PlugIn Compatible Version
+                                                                  LCA_MIN_VER,      // PlugIn Compatible Version
                                                                   "Northwind Controls", // PlugIn Vendor Name
                                                                   PLUGIN_NAME,      // PlugIn Name
                                                                   ComponentAppScope.OperatingSystem, // Scope

@@ -48,7 +48,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
             // Numero massimo di codici PIN/BADGE caricati
             EntryList.Clear();
-            for (int i = 0; i < 50; ++i)
+            for (int i = 0; i < MainForm.NUM_AC_ENTRIES; ++i)
             {
                 uint badgenr = m_Parent.cpAccessEntry[m_id, i].Badge;
                 string pin = m_Parent.cpAccessEntry[m_id, i].Pin;
@@ -73,7 +73,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
             viewEntry.EndUpdate();
 
-            lEntryCount.Text = String.Format("{0} / {1}", EntryList.Count, 50);
+            lEntryCount.Text = String.Format("{0} / {1}", EntryList.Count, MainForm.NUM_AC_ENTRIES);
 
             m_Init = false;
         }
@@ -113,7 +113,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             //
             // Inserimento a fine lista
             //
-            if (EntryList.Count < 50)
+            if (EntryList.Count < MainForm.NUM_AC_ENTRIES)
             {
                 EntryList.Add(new ACEntry(0, ""));
             }
@@ -150,7 +150,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                     //
                     //  allinea la struct con l'interfaccia
                     //
-                    for (int i = 0; i < 50; ++i)
+                    for (int i = 0; i < MainForm.NUM_AC_ENTRIES; ++i)
                     {
                         // Rows go back into slots 0 to Count-1 and every slot after them is
                         // blanked, so deleting a row shifts the later entries up one slot and
@@ -178,7 +178,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             }
             finally {
                 // The counter is refreshed even if the slot update fails.
-                lEntryCount.Text = String.Format("{0} / {1}", EntryList.Count, 50);
+                lEntryCount.Text = String.Format("{0} / {1}", EntryList.Count, MainForm.NUM_AC_ENTRIES);
             }
         }
     }

@@ -317,9 +317,9 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
         }
 
         /// <summary>
-        /// Formats a datapoint as display text by its SNVT type number; the numbers match the
-        /// SNVTType values. Any exception, such as an array shorter than the type needs, is
-        /// swallowed and "INVALID" is returned.
+        /// Formats a datapoint as display text by its SNVT type number (an SNVTType value). Any
+        /// exception, such as an array shorter than the type needs, is swallowed and "INVALID" is
+        /// returned.
         /// </summary>
         public static string FormatSNVT(int snvtType, int size, byte[] dp)
         {
@@ -329,7 +329,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             try
             {
                 // switch
-                if (snvtType == 95)
+                if (snvtType == (int)SNVTType.SNVT_switch)
                 {
                     decimal v = (decimal)dp[0] / 2m;
                     // The switch state byte is second and the value byte first; the same order is
@@ -338,7 +338,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 }
 
                 // setting
-                else if (snvtType == 117)
+                else if (snvtType == (int)SNVTType.SNVT_setting)
                 {
 
                     decimal v = (decimal)dp[1] / 2m;
@@ -349,39 +349,39 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 }
 
                 // scene
-                else if (snvtType == 115)
+                else if (snvtType == (int)SNVTType.SNVT_scene)
                 {
                     result = string.Format(" {0}   {1}", ((scene_t)dp[0]).ToString(), dp[1].ToString() );
                 }
 
                 // occupancy
-                else if (snvtType == 109)
+                else if (snvtType == (int)SNVTType.SNVT_occupancy)
                 {
                     result = string.Format(" {0}", ((occup_t)dp[0]).ToString());
                 }
 
                 // hvac mode
-                else if (snvtType == 108)
+                else if (snvtType == (int)SNVTType.SNVT_hvac_mode)
                 {
                     result = string.Format(" {0}", ((hvac_t)dp[0]).ToString());
                 }
 
                 // lux
-                else if (snvtType == 79)
+                else if (snvtType == (int)SNVTType.SNVT_lux)
                 {
                     int v = dp[0] * 256 + dp[1];
                     result = string.Format(" {0}", v.ToString());
                 }
 
                 // count
-                else if (snvtType == 8)
+                else if (snvtType == (int)SNVTType.SNVT_count)
                 {
                     int v = dp[0] * 256 + dp[1];
                     result = string.Format(" {0}", v.ToString());
                 }
 
                 // temperature
-                else if (snvtType == 105)
+                else if (snvtType == (int)SNVTType.SNVT_temp_p)
                 {
                     decimal v = Utility.ConvertToTemp(dp[0] , dp[1]);
                     result = string.Format(" {0}", v.ToString("0.00"));

@@ -63,7 +63,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             // Fills the object list with the names of the five LonMark objects DI[0] to DI[4], in
             // index order. The combo's SelectedIndex therefore matches the DI index stored in
             // UserOutput.Index.
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < MainForm.NUM_DI; i++)
             {
                 LcaLonMarkObject lonMarkObject = (LcaLonMarkObject) ((ILcaInterface) ((ILcaAppDevice) this.m_Parent.m_device).Interface).LonMarkObjects.ItemByProgrammaticName(string.Format("DI[{0}]", i));
                 this.cbUserIndex.Properties.Items.Add(lonMarkObject.Name);
@@ -85,8 +85,8 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             this.seOnDelay.Value = config.OnDelay;
             this.seOffDelay.Value = config.OffDelay;
             Utility.InitComboBoxFunction(config.SwitchOutput.Function, ref this.cbFunction_Switch);
-            this.editSwitchOn.Text = FDPEditor.FormatSNVT(0x5f, 2, config.SwitchOutput.OnValue);
-            this.editSwitchOff.Text = FDPEditor.FormatSNVT(0x5f, 2, config.SwitchOutput.OffValue);
+            this.editSwitchOn.Text = FDPEditor.FormatSNVT((int)FDPEditor.SNVTType.SNVT_switch, UCPTdiConfig.SWITCH_SIZE, config.SwitchOutput.OnValue);
+            this.editSwitchOff.Text = FDPEditor.FormatSNVT((int)FDPEditor.SNVTType.SNVT_switch, UCPTdiConfig.SWITCH_SIZE, config.SwitchOutput.OffValue);
             Utility.InitComboBoxFunction(config.UserOutput.Function, ref this.cbFunction_User);
             // 0xff stands for this input itself, the entry EditValueChanged turns back into 0xff.
             if (config.UserOutput.Index == 0xff)
@@ -165,16 +165,16 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
         private void editSwitchOn_Click(object sender, EventArgs e)
         {
             UCPTdiConfig.SwitchOut currVal = this.m_Parent.cpDIConfig[this.m_id].SwitchOutput;
-            FDPEditor editor = new FDPEditor(0x5f, 2, currVal.OnValue);
+            FDPEditor editor = new FDPEditor((int)FDPEditor.SNVTType.SNVT_switch, UCPTdiConfig.SWITCH_SIZE, currVal.OnValue);
             if (editor.ShowDialog() == DialogResult.OK)
             {
                 // A new array is allocated before GetNewDPValue fills it by reference. The stored
                 // value is replaced only when the dialog returns OK, so a cancel leaves it
                 // untouched.
-                currVal.OnValue = new byte[2];
+                currVal.OnValue = new byte[UCPTdiConfig.SWITCH_SIZE];
                 editor.GetNewDPValue(ref currVal.OnValue);
                 this.m_Parent.cpDIConfig[this.m_id].SwitchOutput = currVal;
-                this.editSwitchOn.Text = FDPEditor.FormatSNVT(0x5f, 2, this.m_Parent.cpDIConfig[this.m_id].SwitchOutput.OnValue);
+                this.editSwitchOn.Text = FDPEditor.FormatSNVT((int)FDPEditor.SNVTType.SNVT_switch, UCPTdiConfig.SWITCH_SIZE, this.m_Parent.cpDIConfig[this.m_id].SwitchOutput.OnValue);
             }
             editor.Dispose();
         }
@@ -182,13 +182,13 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
         private void editSwitchOff_Click(object sender, EventArgs e)
         {
             UCPTdiConfig.SwitchOut currVal = this.m_Parent.cpDIConfig[this.m_id].SwitchOutput;
-            FDPEditor editor = new FDPEditor(0x5f, 2, currVal.OffValue);
+            FDPEditor editor = new FDPEditor((int)FDPEditor.SNVTType.SNVT_switch, UCPTdiConfig.SWITCH_SIZE, currVal.OffValue);
             if (editor.ShowDialog() == DialogResult.OK)
             {
-                currVal.OffValue = new byte[2];
+                currVal.OffValue = new byte[UCPTdiConfig.SWITCH_SIZE];
                 editor.GetNewDPValue(ref currVal.OffValue);
                 this.m_Parent.cpDIConfig[this.m_id].SwitchOutput = currVal;
-                this.editSwitchOff.Text = FDPEditor.FormatSNVT(0x5f, 2, this.m_Parent.cpDIConfig[this.m_id].SwitchOutput.OffValue);
+                this.editSwitchOff.Text = FDPEditor.FormatSNVT((int)FDPEditor.SNVTType.SNVT_switch, UCPTdiConfig.SWITCH_SIZE, this.m_Parent.cpDIConfig[this.m_id].SwitchOutput.OffValue);
             }
             editor.Dispose();
         }
@@ -199,10 +199,10 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             FDPEditor editor = new FDPEditor(this.user_nv.SnvtId, this.user_nv.Length, currVal.OnValue);
             if (editor.ShowDialog() == DialogResult.OK)
             {
-                // The user values get a 4-byte buffer while the editor works with user_nv.Length.
-                // The switch values always use 2 bytes and SNVT id 0x5f. user_nv must be set
+                // The user values get a USER_SIZE buffer while the editor works with user_nv.Length.
+                // The switch values always use SWITCH_SIZE bytes and SNVT_switch. user_nv must be set
                 // before these handlers run, or they throw.
-                currVal.OnValue = new byte[4];
+                currVal.OnValue = new byte[UCPTdiConfig.USER_SIZE];
                 editor.GetNewDPValue(ref currVal.OnValue);
                 this.m_Parent.cpDIConfig[this.m_id].UserOutput = currVal;
                 this.editUserOn.Text = FDPEditor.FormatSNVT(this.user_nv.SnvtId, this.user_nv.Length, this.m_Parent.cpDIConfig[this.m_id].UserOutput.OnValue);
@@ -216,7 +216,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             FDPEditor editor = new FDPEditor(this.user_nv.SnvtId, this.user_nv.Length, currVal.OffValue);
             if (editor.ShowDialog() == DialogResult.OK)
             {
-                currVal.OffValue = new byte[4];
+                currVal.OffValue = new byte[UCPTdiConfig.USER_SIZE];
                 editor.GetNewDPValue(ref currVal.OffValue);
                 this.m_Parent.cpDIConfig[this.m_id].UserOutput = currVal;
                 this.editUserOff.Text = FDPEditor.FormatSNVT(this.user_nv.SnvtId, this.user_nv.Length, this.m_Parent.cpDIConfig[this.m_id].UserOutput.OffValue);

@@ -106,7 +106,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
             SceneList.Clear();
             UCPTdoScene.Scene scene;
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < UCPTdoScene.NUM_SCENE; i++)
             {
                 scene = m_Parent.cpDOScene[m_id].GetScene(i);
                 // Scene number 0 marks an empty slot. Only slots with a positive number become
@@ -128,7 +128,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             
             viewScene.EndUpdate();
 
-            lSceneCount.Text = String.Format("{0} / {1}",SceneList.Count, 10);
+            lSceneCount.Text = String.Format("{0} / {1}",SceneList.Count, UCPTdoScene.NUM_SCENE);
 
 
             m_Init = false;
@@ -168,7 +168,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             viewScene.BeginUpdate();
             // At ten scenes the click adds nothing, but it still rebinds, moves to the last row
             // and commits.
-            if (SceneList.Count < 10)
+            if (SceneList.Count < UCPTdoScene.NUM_SCENE)
             {
                 // A new row starts as scene 1 with output ON, learn and reset enabled, and no
                 // delay. Scene numbers are not checked for duplicates.
@@ -212,7 +212,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 {
                     DOScene scene;
                     UCPTdoScene.Scene doScene;
-                    for (int i = 0; i < 10; i++)
+                    for (int i = 0; i < UCPTdoScene.NUM_SCENE; i++)
                     {
                         if (i < SceneList.Count)
                         {
@@ -247,7 +247,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             {
                 // Runs even when a write fails, so the counter always shows the current list size
                 // out of 10.
-                lSceneCount.Text = String.Format("{0} / {1}", SceneList.Count, 10);
+                lSceneCount.Text = String.Format("{0} / {1}", SceneList.Count, UCPTdoScene.NUM_SCENE);
             }
         }
 

@@ -54,8 +54,8 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             seOffDelay.Value = logic.OffDelay;
             seSwitchMaxSendT.Value = m_Parent.cpLogicValueMaxSendT[id].Value;
             seUserMaxSendT.Value = m_Parent.cpLogicUserMaxSendT[id].Value;
-            editSwitchOn.Text = FDPEditor.FormatSNVT(95, 2, logic.SwitchOutput.TrueValue);
-            editSwitchOff.Text = FDPEditor.FormatSNVT(95, 2, logic.SwitchOutput.FalseValue);
+            editSwitchOn.Text = FDPEditor.FormatSNVT((int)FDPEditor.SNVTType.SNVT_switch, UCPTlogic.SWITCH_SIZE, logic.SwitchOutput.TrueValue);
+            editSwitchOff.Text = FDPEditor.FormatSNVT((int)FDPEditor.SNVTType.SNVT_switch, UCPTlogic.SWITCH_SIZE, logic.SwitchOutput.FalseValue);
             editUserOn.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, (int)user_nv.Length, logic.UserOutput.TrueValue);
             editUserOff.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, (int)user_nv.Length, logic.UserOutput.FalseValue);
 
@@ -199,22 +199,22 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             // write-back is what makes the new value reach cpLogic.
             UCPTlogic.SwitchOut sw = m_Parent.cpLogic[m_id].SwitchOutput;
 
-            // SNVT id 95 with a length of 2 bytes is used for both switch values. The formatting
+            // SNVT_switch with a length of SWITCH_SIZE is used for both switch values. The formatting
             // call in the caption must use the same pair.
-            FDPEditor fdp = new FDPEditor(95, 2, sw.TrueValue);
+            FDPEditor fdp = new FDPEditor((int)FDPEditor.SNVTType.SNVT_switch, UCPTlogic.SWITCH_SIZE, sw.TrueValue);
 
             if (fdp.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 // A fresh 2-byte buffer is handed to the editor to fill. If the dialog is
                 // cancelled, the stored value is left unchanged.
-                sw.TrueValue = new byte[2];
+                sw.TrueValue = new byte[UCPTlogic.SWITCH_SIZE];
                 fdp.GetNewDPValue(ref sw.TrueValue);
 
                 m_Parent.cpLogic[m_id].SwitchOutput = sw;
 
                 // The caption is rebuilt from the stored value rather than the local, so it shows
                 // exactly what cpLogic now holds.
-                editSwitchOn.Text = FDPEditor.FormatSNVT(95, 2, m_Parent.cpLogic[m_id].SwitchOutput.TrueValue);
+                editSwitchOn.Text = FDPEditor.FormatSNVT((int)FDPEditor.SNVTType.SNVT_switch, UCPTlogic.SWITCH_SIZE, m_Parent.cpLogic[m_id].SwitchOutput.TrueValue);
             }
             fdp.Dispose();
         }
@@ -223,16 +223,16 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
         {
             UCPTlogic.SwitchOut sw = m_Parent.cpLogic[m_id].SwitchOutput;
 
-            FDPEditor fdp = new FDPEditor(95, 2, sw.FalseValue);
+            FDPEditor fdp = new FDPEditor((int)FDPEditor.SNVTType.SNVT_switch, UCPTlogic.SWITCH_SIZE, sw.FalseValue);
 
             if (fdp.ShowDialog() == DialogResult.OK)
             {
-                sw.FalseValue = new byte[2];
+                sw.FalseValue = new byte[UCPTlogic.SWITCH_SIZE];
                 fdp.GetNewDPValue(ref sw.FalseValue);
 
                 m_Parent.cpLogic[m_id].SwitchOutput = sw;
 
-                editSwitchOff.Text = FDPEditor.FormatSNVT(95, 2, m_Parent.cpLogic[m_id].SwitchOutput.FalseValue);
+                editSwitchOff.Text = FDPEditor.FormatSNVT((int)FDPEditor.SNVTType.SNVT_switch, UCPTlogic.SWITCH_SIZE, m_Parent.cpLogic[m_id].SwitchOutput.FalseValue);
             }
             fdp.Dispose();
         }
@@ -249,7 +249,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
             {
                 // The buffer for the user value is 4 bytes, while the editor is given
                 // user_nv.Length.
-                us.TrueValue = new byte[4];
+                us.TrueValue = new byte[UCPTlogic.USER_SIZE];
                 fdp.GetNewDPValue(ref us.TrueValue);
 
                 m_Parent.cpLogic[m_id].UserOutput = us;
@@ -267,7 +267,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
             if (fdp.ShowDialog() == DialogResult.OK)
             {
-                us.FalseValue = new byte[4];
+                us.FalseValue = new byte[UCPTlogic.USER_SIZE];
                 fdp.GetNewDPValue(ref us.FalseValue);
 
                 m_Parent.cpLogic[m_id].UserOutput = us;
