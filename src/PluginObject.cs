@@ -195,9 +195,8 @@ namespace FT6KGateCtrl.DevicePlugIn
   
     protected override LcaComponentApps PreUnregisterPluginCommand(PluginCommand command)
     {
-      // This always returns null; removing the apps is done directly above rather than through the
-      // returned collection.
-      LcaComponentApps componentApps = null;
+      // This always returns null; the apps are removed directly by UnregisterComponentApps rather
+      // than through the returned collection.
       try
       {
         // As with registration, the device-class command alone removes the apps for both the
@@ -212,7 +211,7 @@ namespace FT6KGateCtrl.DevicePlugIn
       // The form reference is cleared after each unregistered command, whether or not the removal
       // succeeded.
       PluginForm = null;
-      return componentApps;
+      return null;
     }
 
     protected override LcaComponentApps PreRegisterPluginCommand(PluginCommand command)
@@ -507,7 +506,6 @@ namespace FT6KGateCtrl.DevicePlugIn
             try
             {
               ILcaNetwork net = nets[i] as ILcaNetwork;
-              string lonmakerNetworkName = net.Name;
               net.Open();
               ILcaSystems syss = net.Systems as ILcaSystems;
               // Only the first system of each network is opened and cleaned.
@@ -523,7 +521,7 @@ namespace FT6KGateCtrl.DevicePlugIn
                 if ((appscoll[c] as ILcaComponentApp).Name == PluginInfo.PluginName &&
                     (appscoll[c] as ILcaComponentApp).RegisteredServer == PLUGIN_PROGID)
                 { 
-                  (sys.ComponentApps as ILcaComponentApps).Remove(c);
+                  appscoll.Remove(c);
                   break;
                 }
               }

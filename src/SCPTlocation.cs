@@ -45,12 +45,8 @@ namespace FT6KGateCtrl.DevicePlugIn
             if (m_save)
             {
                 byte[] ba = new byte[m_cp_lenght];
-                byte[] tmp;
-
-                System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
-                tmp = encoding.GetBytes(m_value);
                 // The rest of the buffer stays zero, padding the text.
-                tmp.CopyTo(ba, 0);
+                new System.Text.UTF8Encoding().GetBytes(m_value).CopyTo(ba, 0);
 
                 return WriteCP(ba);
             }

@@ -687,13 +687,12 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
         public void LoadPlugin(object lca_object, LcaSystem lca_system, LcaObjectServer lca_server)
         {
-            object[] arr1;
-            AsyncDelegateLoadPlugin drive1 = new AsyncDelegateLoadPlugin(AsyncHandlerLoadPlugin);
-            arr1 = new object[]{lca_object, lca_system, lca_server};
+            AsyncDelegateLoadPlugin handler = new AsyncDelegateLoadPlugin(AsyncHandlerLoadPlugin);
+            object[] args = new object[]{lca_object, lca_system, lca_server};
             // Deferring the load with BeginInvoke lets the constructor return and the form finish
             // its setup first. The handler then runs later on the UI thread, so it can touch
             // controls directly.
-            BeginInvoke(drive1, arr1);
+            BeginInvoke(handler, args);
         }
 
 
@@ -1266,7 +1265,6 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                 Update();
 
                 int index = 0;
-                int val = 0;
                 foreach (object obj in cpList)
                 {
                     if (((CP)obj).NeedToSave())
@@ -1280,8 +1278,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                     index++;
                     // Progress is a percentage of the list walked so far. For example, with 40
                     // properties, after the 10th the bar shows 10 * 100 / 40 = 25.
-                    val = index * 100 / cpList.Count;
-                    tsProgress.EditValue = val;
+                    tsProgress.EditValue = index * 100 / cpList.Count;
                     Update();
                 }
 
@@ -2024,14 +2021,12 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                     Update();
 
                     int index = 0;
-                    int val = 0;
                     foreach (object obj in cpList)
                     {
                         bytes = ((CP)obj).GetRowBytes();
                         fileStream.Write(bytes, 0, bytes.Length);
                         index++;
-                        val = index * 100 / cpList.Count;
-                        tsProgress.EditValue = val;
+                        tsProgress.EditValue = index * 100 / cpList.Count;
                         Update();
                     }
 
@@ -2108,7 +2103,6 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                     Update();
 
                     int index = 0;
-                    int val = 0;
                     foreach (object obj in cpList)
                     {
                         // One buffer is reused for every row and only grows, so it is at least as
@@ -2134,8 +2128,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
                         }
 
                         index++;
-                        val = index * 100 / cpList.Count;
-                        tsProgress.EditValue = val;
+                        tsProgress.EditValue = index * 100 / cpList.Count;
                         Update();
                     }
 
