@@ -1,5 +1,4 @@
 using System;
-using Echelon.Ifx.Object;
 using Echelon.LNS.Interop;
 using DevExpress.XtraEditors;
 using FT6KGateCtrl.DevicePlugIn;

@@ -11,11 +11,6 @@ using System.Text;
 using System.Diagnostics;
 using Echelon.LNS.Interop;
 using Echelon.LNS.Plugin;
-using PlugIn = Echelon.LNS.Plugin;
-using Echelon.LNS.Plugin.Configuration;
-using Echelon.LNS.Plugin.Configuration.Parameter;
-using Echelon.LNS.Plugin.Configuration.Monitoring;
-using Echelon.LNS.Plugin.Configuration.UIElements;
 
 
 namespace FT6KGateCtrl.DevicePlugIn.Forms
