@@ -91,7 +91,7 @@ namespace FT6KGateCtrl.DevicePlugIn
             {
                 return m_cp_lenght;
             }
-            // Setter ignores the value; the length is fixed at construction.
+            // Setter ignores the value; the length is set when the property is bound (InitializeCP).
             set
             {
             }

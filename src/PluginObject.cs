@@ -91,7 +91,7 @@ namespace FT6KGateCtrl.DevicePlugIn
       }
     }
 
-    // Plugin PluginCommands
+    // Plugin commands
     private static readonly PluginCommand[] _PluginCommands =
       new PluginCommand[] {
                             new PluginCommand("Configure Device", 

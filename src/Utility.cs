@@ -46,9 +46,8 @@ namespace FT6KGateCtrl.DevicePlugIn
         }
 
         /// <summary>
-        /// Inverse of InitComboBoxFunction: the last item, and also no selection (-1 is below
-        /// Count-1), both come back as 255 only if the index is at least Count-1; -1 casts to 255
-        /// as well.
+        /// Inverse of InitComboBoxFunction: the last item comes back as 255, and so does no
+        /// selection, as -1 casts to 255.
         /// </summary>
         public static byte GetComboBoxFunction(ComboBoxEdit cb)
         {

@@ -29,12 +29,9 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
         private const string DOC_FILE = "FT6KGateCtrl.pdf";
         private const string DOC_FILE_EN = "FT6KGateCtrl.pdf";
 
-        //  Number of LonMark objects
+        //  Number of LonMark objects. These counts size the property arrays and the menus; they
+        //  must match the objects the device actually exposes.
         public const int NUM_READER = 2;
-        /// <summary>
-        /// These counts size the property arrays and the menus. They must match the objects the
-        /// device actually exposes.
-        /// </summary>
         public const int NUM_READER_OUT = 3;
         public const int NUM_DI = 5;
         public const int NUM_DO = 2;

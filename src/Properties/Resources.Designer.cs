@@ -1,4 +1,4 @@
-// Accesso tipizzato alle immagini di Resources.resx (scritto a mano nello stile del file generato da Visual Studio).
+// Accesso tipizzato alle immagini di Resources.resx.
 namespace FT6KGateCtrl.DevicePlugIn.Properties
 {
     internal class Resources

@@ -1,4 +1,4 @@
-// Impostazioni utente del plug-in (scritto a mano nello stile del file generato da Visual Studio).
+// Impostazioni utente del plug-in.
 namespace FT6KGateCtrl.DevicePlugIn.Properties
 {
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
