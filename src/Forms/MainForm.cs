@@ -1450,7 +1450,7 @@ namespace FT6KGateCtrl.DevicePlugIn.Forms
 
         #endregion
 
-        #region Device OBJECTS buttons event handlers >>>> btnSave_Click etc. etc. -----------------------------------------------
+        #region Device OBJECTS buttons event handlers >>>> btnNodeObj_ItemClick etc. etc. -----------------------------------------------
 
         private void btnNodeObj_ItemClick(object sender, ItemClickEventArgs e)
         {
